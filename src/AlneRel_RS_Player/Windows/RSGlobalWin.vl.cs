@@ -1,0 +1,230 @@
+#pragma warning disable 0219, 0169
+namespace _AuRe4MRSMPlayerM1_5_50_.Main
+{
+    public sealed partial class RSEditUI_L7S6uIMM3vxO8gdMjLRYwD : VL.Core.PatchedObject< global::_AuRe4MRSMPlayerM1_5_50_.Main.RSEditUI_L7S6uIMM3vxO8gdMjLRYwD >, System.IDisposable
+    {
+        protected override VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values)
+        {
+            var __slot_EVKm1wpaHVdNYuNcvANd35 = VL.AppServices.CompilationHelper.GetValueOrExisting<Stride.Core.Mathematics.Color4>(values, "__slot_EVKm1wpaHVdNYuNcvANd35", ref this.__slot_EVKm1wpaHVdNYuNcvANd35);
+            var __slot_Mbggpj8hvMEMFELMmUNF2l = VL.AppServices.CompilationHelper.GetValueOrExisting<Stride.Core.Mathematics.Color4>(values, "__slot_Mbggpj8hvMEMFELMmUNF2l", ref this.__slot_Mbggpj8hvMEMFELMmUNF2l);
+            var __slot_BmYP0f0czvhPxKUjsuMgXP = VL.AppServices.CompilationHelper.GetValueOrExisting<Stride.Core.Mathematics.Color4>(values, "__slot_BmYP0f0czvhPxKUjsuMgXP", ref this.__slot_BmYP0f0czvhPxKUjsuMgXP);
+            var __slot_Qa6FGWkILL5O1UXousDWTJ = VL.AppServices.CompilationHelper.GetValueOrExisting<Stride.Core.Mathematics.Color4>(values, "__slot_Qa6FGWkILL5O1UXousDWTJ", ref this.__slot_Qa6FGWkILL5O1UXousDWTJ);
+            var __slot_MUX5dXqglh7MN7ocosH3M0 = VL.AppServices.CompilationHelper.GetValueOrExisting<Stride.Core.Mathematics.Color4>(values, "__slot_MUX5dXqglh7MN7ocosH3M0", ref this.__slot_MUX5dXqglh7MN7ocosH3M0);
+            var __slot_LizB4lpdxYoL3h7nFO1VVx = VL.AppServices.CompilationHelper.GetValueOrExisting<Stride.Core.Mathematics.Color4>(values, "__slot_LizB4lpdxYoL3h7nFO1VVx", ref this.__slot_LizB4lpdxYoL3h7nFO1VVx);
+            var __slot_OevoTWO7DNPOFccNO2fzjG = VL.AppServices.CompilationHelper.GetValueOrExisting<bool>(values, "__slot_OevoTWO7DNPOFccNO2fzjG", ref this.__slot_OevoTWO7DNPOFccNO2fzjG);
+            var __slot_VXXYRBh8jekOmDLKb8JDof = VL.AppServices.CompilationHelper.GetValueOrExisting<bool>(values, "__slot_VXXYRBh8jekOmDLKb8JDof", ref this.__slot_VXXYRBh8jekOmDLKb8JDof);
+            var __slot_FOSejjH0gXINmuXlm3cvU2 = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<float>>(values, "__slot_FOSejjH0gXINmuXlm3cvU2", ref this.__slot_FOSejjH0gXINmuXlm3cvU2);
+            var TitleStyle = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(values, "TitleStyle", ref this.TitleStyle);
+            var Txtstyle = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(values, "Txtstyle", ref this.Txtstyle);
+            var ButtonStyle = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(values, "ButtonStyle", ref this.ButtonStyle);
+            var TextButtonStyle = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(values, "TextButtonStyle", ref this.TextButtonStyle);
+            var vectorStyle = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(values, "vectorStyle", ref this.vectorStyle);
+            var SelectedFilter = VL.AppServices.CompilationHelper.GetValueOrExisting<int>(values, "SelectedFilter", ref this.SelectedFilter);
+            var Viewport_Size = VL.AppServices.CompilationHelper.GetValueOrExisting<Stride.Core.Mathematics.Vector2>(values, "Viewport_Size", ref this.Viewport_Size);
+            var DropDownStyleRule = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(values, "DropDownStyleRule", ref this.DropDownStyleRule);
+            var LocalStyleRules = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>(values, "LocalStyleRules", ref this.LocalStyleRules);
+            var GlobalClientBounds = VL.AppServices.CompilationHelper.GetValueOrExisting<Stride.Core.Mathematics.RectangleF>(values, "GlobalClientBounds", ref this.GlobalClientBounds);
+            var GradientColors = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4>>(values, "GradientColors", ref this.GradientColors);
+            var Open = VL.AppServices.CompilationHelper.GetValueOrExisting<bool>(values, "Open", ref this.Open);
+            var DriversList = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<string>>(values, "DriversList", ref this.DriversList);
+            var Open_Input_Channels = VL.AppServices.CompilationHelper.GetValueOrExisting<int>(values, "Open_Input_Channels", ref this.Open_Input_Channels);
+            var ChannelsNames = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<string>>(values, "ChannelsNames", ref this.ChannelsNames);
+            var SkiaOut = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Skia.ILayer>(values, "SkiaOut", ref this.SkiaOut);
+            var MultiInputMeters = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<float>>(values, "MultiInputMeters", ref this.MultiInputMeters);
+            var SelectedFFT = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<float>>(values, "SelectedFFT", ref this.SelectedFFT);
+            var StereoMeterOut = VL.AppServices.CompilationHelper.GetValueOrExisting<float>(values, "StereoMeterOut", ref this.StereoMeterOut);
+            var __p_OTxaU8w0vwTNgbmcBWIgsn = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Layers.ClientBounds_C>(values, "__p_OTxaU8w0vwTNgbmcBWIgsn", ref this.__p_OTxaU8w0vwTNgbmcBWIgsn);
+            var __p_CSGtWJJlGgqLwNx6FuoNox = VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<Stride.Core.Mathematics.Vector2>>(values, "__p_CSGtWJJlGgqLwNx6FuoNox", ref this.__p_CSGtWJJlGgqLwNx6FuoNox);
+            var __p_TPH0Jl3bIMNNXrXEJ6i9Cu = VL.AppServices.CompilationHelper.GetValueOrExisting<global::_AuRe4MRSMPlayerM1_5_50_.Main.MidiControlsUI_ONu6xXqSHf5PlvSFg6KjBE>(values, "__p_TPH0Jl3bIMNNXrXEJ6i9Cu", ref this.__p_TPH0Jl3bIMNNXrXEJ6i9Cu);
+            var __p_IudcS3tIkSoMP7LebnayEy = VL.AppServices.CompilationHelper.GetValueOrExisting<global::_AuRe4MRSMPlayerM1_5_50_.Main.UIBackground_M9jfCzHihgAPQ9ZoplAkgi>(values, "__p_IudcS3tIkSoMP7LebnayEy", ref this.__p_IudcS3tIkSoMP7LebnayEy);
+            var __p_EVU8zpe8SaUPthnk3vX5XB = VL.AppServices.CompilationHelper.GetValueOrExisting<global::_AuRe4MRSMPlayerM1_5_50_.Main.GlobalUIBackground_TrpwBHJTiJ4PKwllykHOhD>(values, "__p_EVU8zpe8SaUPthnk3vX5XB", ref this.__p_EVU8zpe8SaUPthnk3vX5XB);
+            var __p_UIEpue3ItVLOjubkNS14ep = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.RoundRectangle_FQNXXzR0OPWOIkQrnkmgge>(values, "__p_UIEpue3ItVLOjubkNS14ep", ref this.__p_UIEpue3ItVLOjubkNS14ep);
+            var __p_RgtneHZefc9LN1z6MDGcaS = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>(values, "__p_RgtneHZefc9LN1z6MDGcaS", ref this.__p_RgtneHZefc9LN1z6MDGcaS);
+            var __pin_group_Style_Rule_In_RgtneHZefc9LN1z6MDGcaS = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>(values, "__pin_group_Style_Rule_In_RgtneHZefc9LN1z6MDGcaS", ref this.__pin_group_Style_Rule_In_RgtneHZefc9LN1z6MDGcaS);
+            var __pin_group_Component_In_UIEpue3ItVLOjubkNS14ep = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>(values, "__pin_group_Component_In_UIEpue3ItVLOjubkNS14ep", ref this.__pin_group_Component_In_UIEpue3ItVLOjubkNS14ep);
+            var __p_CZL3i8iIRfgPoBeaELoE5I = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Widget_LayerElementum_.Elementa.Widget.Text_UNYsS3dTHuoMNQLdalx4Y4>(values, "__p_CZL3i8iIRfgPoBeaELoE5I", ref this.__p_CZL3i8iIRfgPoBeaELoE5I);
+            var __p_LUaAN5loZXiO6pBOWQqzc8 = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>(values, "__p_LUaAN5loZXiO6pBOWQqzc8", ref this.__p_LUaAN5loZXiO6pBOWQqzc8);
+            var __pin_group_Style_Rule_In_LUaAN5loZXiO6pBOWQqzc8 = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>(values, "__pin_group_Style_Rule_In_LUaAN5loZXiO6pBOWQqzc8", ref this.__pin_group_Style_Rule_In_LUaAN5loZXiO6pBOWQqzc8);
+            var __pin_group_Component_In_CZL3i8iIRfgPoBeaELoE5I = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>(values, "__pin_group_Component_In_CZL3i8iIRfgPoBeaELoE5I", ref this.__pin_group_Component_In_CZL3i8iIRfgPoBeaELoE5I);
+            var __p_OfRlnhGTikbN0shVCvI9zz = VL.AppServices.CompilationHelper.GetValueOrExisting<global::_AuRe4MRSMPlayerM1_5_50_.Main.RSGlobalparameters_RtTGrFrNxVML70axTV7IF8>(values, "__p_OfRlnhGTikbN0shVCvI9zz", ref this.__p_OfRlnhGTikbN0shVCvI9zz);
+            var __p_TNLdqBsc28tLqzMSEBFTMC = VL.AppServices.CompilationHelper.GetValueOrExisting<global::_AuRe4MRSMPlayerM1_5_50_.Main.audioControlsUI_IQvxvSyrK3DOGqmR25R81c>(values, "__p_TNLdqBsc28tLqzMSEBFTMC", ref this.__p_TNLdqBsc28tLqzMSEBFTMC);
+            var __p_GLPXzGg9gqJL5bF7Afoghz = VL.AppServices.CompilationHelper.GetValueOrExisting<global::_AuRe4MRSMPlayerM1_5_50_.Main.DrawSpectro_J38s7qkPcjUOgiyL3lGt5m>(values, "__p_GLPXzGg9gqJL5bF7Afoghz", ref this.__p_GLPXzGg9gqJL5bF7Afoghz);
+            var __p_SpZKV8Py8ZiOA98cWBDmwE = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_Spectral_EFKtl7LTwtjLjpV9k3Ssm8>(values, "__p_SpZKV8Py8ZiOA98cWBDmwE", ref this.__p_SpZKV8Py8ZiOA98cWBDmwE);
+            var __p_GsItvtvMM1LOhgsmNoZrMM = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G>(values, "__p_GsItvtvMM1LOhgsmNoZrMM", ref this.__p_GsItvtvMM1LOhgsmNoZrMM);
+            var __p_Bz50mvnXVCnPU9AAbleAAo = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>(values, "__p_Bz50mvnXVCnPU9AAbleAAo", ref this.__p_Bz50mvnXVCnPU9AAbleAAo);
+            var __pin_group_Style_Rule_In_Bz50mvnXVCnPU9AAbleAAo = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>(values, "__pin_group_Style_Rule_In_Bz50mvnXVCnPU9AAbleAAo", ref this.__pin_group_Style_Rule_In_Bz50mvnXVCnPU9AAbleAAo);
+            var __pin_group_Component_In_GsItvtvMM1LOhgsmNoZrMM = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>(values, "__pin_group_Component_In_GsItvtvMM1LOhgsmNoZrMM", ref this.__pin_group_Component_In_GsItvtvMM1LOhgsmNoZrMM);
+            var __p_Jj8wOKnXDZ7OmVGzLy0pUd = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup_F4ctQCxH92sMOCxoqvqGJs>(values, "__p_Jj8wOKnXDZ7OmVGzLy0pUd", ref this.__p_Jj8wOKnXDZ7OmVGzLy0pUd);
+            var __p_KvpDlBT7MAZLtEkspnNRK2 = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Collections_.Collections.Spread.I_Dedn0GP3agoLvHtKBtr1rt>(values, "__p_KvpDlBT7MAZLtEkspnNRK2", ref this.__p_KvpDlBT7MAZLtEkspnNRK2);
+            var __cp_RkqBYLwq0sCMy5WQuFJfwk = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<string>>(values, "__cp_RkqBYLwq0sCMy5WQuFJfwk", ref this.__cp_RkqBYLwq0sCMy5WQuFJfwk);
+            var __p_TmWG6D9WRDHLjNASE962W4 = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.LocalStyle_CatfYxNQOaOLU7bpCSwmdp>(values, "__p_TmWG6D9WRDHLjNASE962W4", ref this.__p_TmWG6D9WRDHLjNASE962W4);
+            var __pin_group_Style_Rule_In_TmWG6D9WRDHLjNASE962W4 = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>(values, "__pin_group_Style_Rule_In_TmWG6D9WRDHLjNASE962W4", ref this.__pin_group_Style_Rule_In_TmWG6D9WRDHLjNASE962W4);
+            var __pin_group_Component_In_Jj8wOKnXDZ7OmVGzLy0pUd = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Component.IComponent_I>>(values, "__pin_group_Component_In_Jj8wOKnXDZ7OmVGzLy0pUd", ref this.__pin_group_Component_In_Jj8wOKnXDZ7OmVGzLy0pUd);
+            var __pin_group_Input_In_Sd0pckQicoxN2nuzsB12Jv = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IElementum_I>>(values, "__pin_group_Input_In_Sd0pckQicoxN2nuzsB12Jv", ref this.__pin_group_Input_In_Sd0pckQicoxN2nuzsB12Jv);
+            var __p_EYhON8HaN8zNtHohA5nj3p = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Layout_Group_.Elementa.Layout.Group_RNx7GPthkwsOsUCmsv4BZu>(values, "__p_EYhON8HaN8zNtHohA5nj3p", ref this.__p_EYhON8HaN8zNtHohA5nj3p);
+            var __p_QJSiAPCVNWrPxqPp9YE4qZ = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_.Elementa.Elementa_J1lJDylClB7MlilR16FNCl>(values, "__p_QJSiAPCVNWrPxqPp9YE4qZ", ref this.__p_QJSiAPCVNWrPxqPp9YE4qZ);
+            var __p_MK4L3lAcx43QVMWDYssoTU = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy>(values, "__p_MK4L3lAcx43QVMWDYssoTU", ref this.__p_MK4L3lAcx43QVMWDYssoTU);
+            var __pin_group_Input_In_MK4L3lAcx43QVMWDYssoTU = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<VL.Skia.ILayer>>(values, "__pin_group_Input_In_MK4L3lAcx43QVMWDYssoTU", ref this.__pin_group_Input_In_MK4L3lAcx43QVMWDYssoTU);
+            var __p_KRa8bSUIuxqMiIr6yUyJez = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Utils.BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb>(values, "__p_KRa8bSUIuxqMiIr6yUyJez", ref this.__p_KRa8bSUIuxqMiIr6yUyJez);
+            var __p_AXqM3Lm2vB2Myf60FkxUnX = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Utils.ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT>(values, "__p_AXqM3Lm2vB2Myf60FkxUnX", ref this.__p_AXqM3Lm2vB2Myf60FkxUnX);
+            var __p_EzhGTAFIdUlL2YpuBfPW73 = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF>(values, "__p_EzhGTAFIdUlL2YpuBfPW73", ref this.__p_EzhGTAFIdUlL2YpuBfPW73);
+            var __p_GxxMzoKOooBM1EQ43eS4Zq = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.StyleSheet_SvgxTJZ3lXsOTfneTNceji>(values, "__p_GxxMzoKOooBM1EQ43eS4Zq", ref this.__p_GxxMzoKOooBM1EQ43eS4Zq);
+            var __pin_group_Rule_In_GxxMzoKOooBM1EQ43eS4Zq = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>(values, "__pin_group_Rule_In_GxxMzoKOooBM1EQ43eS4Zq", ref this.__pin_group_Rule_In_GxxMzoKOooBM1EQ43eS4Zq);
+            var __p_AU2xRKvMqvrMDN7LuWI3FI = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Processor.StyleableProcessorSettings_C>(values, "__p_AU2xRKvMqvrMDN7LuWI3FI", ref this.__p_AU2xRKvMqvrMDN7LuWI3FI);
+            var __pin_group_Component_Processor_Settings_In_QJSiAPCVNWrPxqPp9YE4qZ = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Core_.Elementa.Core.IProcessorSettings_I>>(values, "__pin_group_Component_Processor_Settings_In_QJSiAPCVNWrPxqPp9YE4qZ", ref this.__pin_group_Component_Processor_Settings_In_QJSiAPCVNWrPxqPp9YE4qZ);
+            var __p_OLG5jWMOGzDNzTkAACYwbH = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Renderer_OJ1oTnNZv8VQL8P2l3hkH7>(values, "__p_OLG5jWMOGzDNzTkAACYwbH", ref this.__p_OLG5jWMOGzDNzTkAACYwbH);
+            var __p_Ns9SgU5nSqBM1AOSGodDJh = VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.Toggle_NRtjXBFlZv8LkW1dAEOgnz>(values, "__p_Ns9SgU5nSqBM1AOSGodDJh", ref this.__p_Ns9SgU5nSqBM1AOSGodDJh);
+            var __pin_group_Input_In_DdOK2bmv8y2LXOwj59maew = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<float>>(values, "__pin_group_Input_In_DdOK2bmv8y2LXOwj59maew", ref this.__pin_group_Input_In_DdOK2bmv8y2LXOwj59maew);
+            var __p_SUiH3YXRPcaN6TRdINIQ0U = VL.AppServices.CompilationHelper.GetValueOrExisting<global::_AuRe4MRSMPlayerM1_5_50_.Main.InputsVolumes_KdZJd8g9E5NQHeave9v7Mk>(values, "__p_SUiH3YXRPcaN6TRdINIQ0U", ref this.__p_SUiH3YXRPcaN6TRdINIQ0U);
+            var __p_ERTZBei2pE7PHckeLsURTG = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Skia_.Graphics.Skia.Group_TKtMtIW1WMIOfh4AlYkjTy>(values, "__p_ERTZBei2pE7PHckeLsURTG", ref this.__p_ERTZBei2pE7PHckeLsURTG);
+            var __pin_group_Input_In_ERTZBei2pE7PHckeLsURTG = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<VL.Skia.ILayer>>(values, "__pin_group_Input_In_ERTZBei2pE7PHckeLsURTG", ref this.__pin_group_Input_In_ERTZBei2pE7PHckeLsURTG);
+            var __p_Dn11QV2HLhUNEigXQ2rvB2 = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<float>>(values, "__p_Dn11QV2HLhUNEigXQ2rvB2", ref this.__p_Dn11QV2HLhUNEigXQ2rvB2);
+            var __p_TLlGup0h0xDOI9NNrlSRMm = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<float>>(values, "__p_TLlGup0h0xDOI9NNrlSRMm", ref this.__p_TLlGup0h0xDOI9NNrlSRMm);
+            var __p_SavQgAqrcGYPejU05b2e9u = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Utils.TextPropertySetters_QN4ByalO80dL8iTxrNdlQF>(values, "__p_SavQgAqrcGYPejU05b2e9u", ref this.__p_SavQgAqrcGYPejU05b2e9u);
+            var __p_TJUlYvLjMYULinNPTw4foC = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "__p_TJUlYvLjMYULinNPTw4foC", ref this.__p_TJUlYvLjMYULinNPTw4foC);
+            var __pin_group_Property_Setter_In_TJUlYvLjMYULinNPTw4foC = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_In_TJUlYvLjMYULinNPTw4foC", ref this.__pin_group_Property_Setter_In_TJUlYvLjMYULinNPTw4foC);
+            var __p_BuUS8ErlTk1QJmrE5wv2js = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "__p_BuUS8ErlTk1QJmrE5wv2js", ref this.__p_BuUS8ErlTk1QJmrE5wv2js);
+            var __pin_group_Property_Setter_In_BuUS8ErlTk1QJmrE5wv2js = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_In_BuUS8ErlTk1QJmrE5wv2js", ref this.__pin_group_Property_Setter_In_BuUS8ErlTk1QJmrE5wv2js);
+            var __p_GgNNT82bcfNMAWai0hEs0z = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_CoreLib_Windows_.System.Windows.SetWindowState_NN7pI7FI1mWOUtJE7erhXK>(values, "__p_GgNNT82bcfNMAWai0hEs0z", ref this.__p_GgNNT82bcfNMAWai0hEs0z);
+            var __p_MqtAh5bOoVrNKKYGGirWnY = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "__p_MqtAh5bOoVrNKKYGGirWnY", ref this.__p_MqtAh5bOoVrNKKYGGirWnY);
+            var __p_CDgSxkpNPyCMHdSQ7DxVzp = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "__p_CDgSxkpNPyCMHdSQ7DxVzp", ref this.__p_CDgSxkpNPyCMHdSQ7DxVzp);
+            var __p_MIBzj2FdcxWPHklWGsm8vq = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "__p_MIBzj2FdcxWPHklWGsm8vq", ref this.__p_MIBzj2FdcxWPHklWGsm8vq);
+            var __p_Co681ITjJHaOvGHSeN8dLg = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "__p_Co681ITjJHaOvGHSeN8dLg", ref this.__p_Co681ITjJHaOvGHSeN8dLg);
+            var __p_A21zSuU2f9wPiLUzZuAqnH = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "__p_A21zSuU2f9wPiLUzZuAqnH", ref this.__p_A21zSuU2f9wPiLUzZuAqnH);
+            var __p_TsnYqmXXU3uMjFmVTU5FWb = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "__p_TsnYqmXXU3uMjFmVTU5FWb", ref this.__p_TsnYqmXXU3uMjFmVTU5FWb);
+            var __p_BV770Bla8jBOYnBXoBE0Nh = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "__p_BV770Bla8jBOYnBXoBE0Nh", ref this.__p_BV770Bla8jBOYnBXoBE0Nh);
+            var __pin_group_Property_Setter_In_BV770Bla8jBOYnBXoBE0Nh = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_In_BV770Bla8jBOYnBXoBE0Nh", ref this.__pin_group_Property_Setter_In_BV770Bla8jBOYnBXoBE0Nh);
+            var __p_FTb7cyHMB1dO2ZMwcSpFPo = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "__p_FTb7cyHMB1dO2ZMwcSpFPo", ref this.__p_FTb7cyHMB1dO2ZMwcSpFPo);
+            var __p_Rg46wqrzhUSOvhfZUNH4TA = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "__p_Rg46wqrzhUSOvhfZUNH4TA", ref this.__p_Rg46wqrzhUSOvhfZUNH4TA);
+            var __p_LJ9219NSWxzOp3zoLPI4cG = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "__p_LJ9219NSWxzOp3zoLPI4cG", ref this.__p_LJ9219NSWxzOp3zoLPI4cG);
+            var __p_MHRnxMHXq0VOYedXBtMpyM = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "__p_MHRnxMHXq0VOYedXBtMpyM", ref this.__p_MHRnxMHXq0VOYedXBtMpyM);
+            var __p_I3KIC5ej0qfMm1PYbNC5Ew = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "__p_I3KIC5ej0qfMm1PYbNC5Ew", ref this.__p_I3KIC5ej0qfMm1PYbNC5Ew);
+            var __p_ORYR8aBpCNWOthb7QG6Lfe = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<VL.Lib.Collections.Spread<float>>>(values, "__p_ORYR8aBpCNWOthb7QG6Lfe", ref this.__p_ORYR8aBpCNWOthb7QG6Lfe);
+            var __p_AKWDE9j4GQDNkdg69iF43o = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "__p_AKWDE9j4GQDNkdg69iF43o", ref this.__p_AKWDE9j4GQDNkdg69iF43o);
+            var __pin_group_Property_Setter_In_AKWDE9j4GQDNkdg69iF43o = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_In_AKWDE9j4GQDNkdg69iF43o", ref this.__pin_group_Property_Setter_In_AKWDE9j4GQDNkdg69iF43o);
+            var __p_RqzmFriGw0nNyehAVOj4H7 = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "__p_RqzmFriGw0nNyehAVOj4H7", ref this.__p_RqzmFriGw0nNyehAVOj4H7);
+            var __p_AzGlQDj5AThL67HL1FLvZi = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "__p_AzGlQDj5AThL67HL1FLvZi", ref this.__p_AzGlQDj5AThL67HL1FLvZi);
+            var __p_Eb6rzTTzwAML7S0uOCkyo3 = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<VL.Lib.Collections.Spread<float>>>(values, "__p_Eb6rzTTzwAML7S0uOCkyo3", ref this.__p_Eb6rzTTzwAML7S0uOCkyo3);
+            var __p_E1pLlKkSDhIOwuUYaEbpbW = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "__p_E1pLlKkSDhIOwuUYaEbpbW", ref this.__p_E1pLlKkSDhIOwuUYaEbpbW);
+            var __p_F0gopaWTJaWMWEL49axepQ = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<bool>>(values, "__p_F0gopaWTJaWMWEL49axepQ", ref this.__p_F0gopaWTJaWMWEL49axepQ);
+            var __p_K8LRZIGXtp4NNJ5vN0wWEC = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.Property.SetStylePropertyValue_Enum_R<Stride.Core.Mathematics.Color4>>(values, "__p_K8LRZIGXtp4NNJ5vN0wWEC", ref this.__p_K8LRZIGXtp4NNJ5vN0wWEC);
+            var __p_R79ImZ4Q7g6O4b1Ig16G5Z = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_ABklNaEqNnrP3nDokg6gkL>(values, "__p_R79ImZ4Q7g6O4b1Ig16G5Z", ref this.__p_R79ImZ4Q7g6O4b1Ig16G5Z);
+            var __pin_group_Property_Setter_In_R79ImZ4Q7g6O4b1Ig16G5Z = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.Property.IPropertyEditor_I>>(values, "__pin_group_Property_Setter_In_R79ImZ4Q7g6O4b1Ig16G5Z", ref this.__pin_group_Property_Setter_In_R79ImZ4Q7g6O4b1Ig16G5Z);
+            var __pin_group_Input_In_IoTG7VM57yjO0WClWBVqwK = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>>(values, "__pin_group_Input_In_IoTG7VM57yjO0WClWBVqwK", ref this.__pin_group_Input_In_IoTG7VM57yjO0WClWBVqwK);
+            var __p_UuDV3pQAGIiQawVpRbuEAh = VL.AppServices.CompilationHelper.GetValueOrExisting<_CoreLibBasics_.Control.OnOpen_FuW9Q3o4A1QLNwSJwTBGFz>(values, "__p_UuDV3pQAGIiQawVpRbuEAh", ref this.__p_UuDV3pQAGIiQawVpRbuEAh);
+            var __p_Vb4A2rGaJGHNTBSbFVI9ZB = VL.AppServices.CompilationHelper.GetValueOrExisting<_VL_Animation_.Animation.Delay_IdvSxYASvkgOhJLGiNGDdg<bool>>(values, "__p_Vb4A2rGaJGHNTBSbFVI9ZB", ref this.__p_Vb4A2rGaJGHNTBSbFVI9ZB);
+            var __cache_OioyjOG3qtYPUGFDioyXHf = VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<int>, (VL.Lib.Collections.Spread<int>, VL.Lib.Collections.Spread<string>)>>(values, "__cache_OioyjOG3qtYPUGFDioyXHf", ref this.__cache_OioyjOG3qtYPUGFDioyXHf);
+            return __WITH__(
+                __slot_EVKm1wpaHVdNYuNcvANd35,
+                __slot_Mbggpj8hvMEMFELMmUNF2l,
+                __slot_BmYP0f0czvhPxKUjsuMgXP,
+                __slot_Qa6FGWkILL5O1UXousDWTJ,
+                __slot_MUX5dXqglh7MN7ocosH3M0,
+                __slot_LizB4lpdxYoL3h7nFO1VVx,
+                __slot_OevoTWO7DNPOFccNO2fzjG,
+                __slot_VXXYRBh8jekOmDLKb8JDof,
+                __slot_FOSejjH0gXINmuXlm3cvU2,
+                TitleStyle,
+                Txtstyle,
+                ButtonStyle,
+                TextButtonStyle,
+                vectorStyle,
+                SelectedFilter,
+                Viewport_Size,
+                DropDownStyleRule,
+                LocalStyleRules,
+                GlobalClientBounds,
+                GradientColors,
+                Open,
+                DriversList,
+                Open_Input_Channels,
+                ChannelsNames,
+                SkiaOut,
+                MultiInputMeters,
+                SelectedFFT,
+                StereoMeterOut,
+                __p_OTxaU8w0vwTNgbmcBWIgsn,
+                __p_CSGtWJJlGgqLwNx6FuoNox,
+                __p_TPH0Jl3bIMNNXrXEJ6i9Cu,
+                __p_IudcS3tIkSoMP7LebnayEy,
+                __p_EVU8zpe8SaUPthnk3vX5XB,
+                __p_UIEpue3ItVLOjubkNS14ep,
+                __p_RgtneHZefc9LN1z6MDGcaS,
+                __pin_group_Style_Rule_In_RgtneHZefc9LN1z6MDGcaS,
+                __pin_group_Component_In_UIEpue3ItVLOjubkNS14ep,
+                __p_CZL3i8iIRfgPoBeaELoE5I,
+                __p_LUaAN5loZXiO6pBOWQqzc8,
+                __pin_group_Style_Rule_In_LUaAN5loZXiO6pBOWQqzc8,
+                __pin_group_Component_In_CZL3i8iIRfgPoBeaELoE5I,
+                __p_OfRlnhGTikbN0shVCvI9zz,
+                __p_TNLdqBsc28tLqzMSEBFTMC,
+                __p_GLPXzGg9gqJL5bF7Afoghz,
+                __p_SpZKV8Py8ZiOA98cWBDmwE,
+                __p_GsItvtvMM1LOhgsmNoZrMM,
+                __p_Bz50mvnXVCnPU9AAbleAAo,
+                __pin_group_Style_Rule_In_Bz50mvnXVCnPU9AAbleAAo,
+                __pin_group_Component_In_GsItvtvMM1LOhgsmNoZrMM,
+                __p_Jj8wOKnXDZ7OmVGzLy0pUd,
+                __p_KvpDlBT7MAZLtEkspnNRK2,
+                __cp_RkqBYLwq0sCMy5WQuFJfwk,
+                __p_TmWG6D9WRDHLjNASE962W4,
+                __pin_group_Style_Rule_In_TmWG6D9WRDHLjNASE962W4,
+                __pin_group_Component_In_Jj8wOKnXDZ7OmVGzLy0pUd,
+                __pin_group_Input_In_Sd0pckQicoxN2nuzsB12Jv,
+                __p_EYhON8HaN8zNtHohA5nj3p,
+                __p_QJSiAPCVNWrPxqPp9YE4qZ,
+                __p_MK4L3lAcx43QVMWDYssoTU,
+                __pin_group_Input_In_MK4L3lAcx43QVMWDYssoTU,
+                __p_KRa8bSUIuxqMiIr6yUyJez,
+                __p_AXqM3Lm2vB2Myf60FkxUnX,
+                __p_EzhGTAFIdUlL2YpuBfPW73,
+                __p_GxxMzoKOooBM1EQ43eS4Zq,
+                __pin_group_Rule_In_GxxMzoKOooBM1EQ43eS4Zq,
+                __p_AU2xRKvMqvrMDN7LuWI3FI,
+                __pin_group_Component_Processor_Settings_In_QJSiAPCVNWrPxqPp9YE4qZ,
+                __p_OLG5jWMOGzDNzTkAACYwbH,
+                __p_Ns9SgU5nSqBM1AOSGodDJh,
+                __pin_group_Input_In_DdOK2bmv8y2LXOwj59maew,
+                __p_SUiH3YXRPcaN6TRdINIQ0U,
+                __p_ERTZBei2pE7PHckeLsURTG,
+                __pin_group_Input_In_ERTZBei2pE7PHckeLsURTG,
+                __p_Dn11QV2HLhUNEigXQ2rvB2,
+                __p_TLlGup0h0xDOI9NNrlSRMm,
+                __p_SavQgAqrcGYPejU05b2e9u,
+                __p_TJUlYvLjMYULinNPTw4foC,
+                __pin_group_Property_Setter_In_TJUlYvLjMYULinNPTw4foC,
+                __p_BuUS8ErlTk1QJmrE5wv2js,
+                __pin_group_Property_Setter_In_BuUS8ErlTk1QJmrE5wv2js,
+                __p_GgNNT82bcfNMAWai0hEs0z,
+                __p_MqtAh5bOoVrNKKYGGirWnY,
+                __p_CDgSxkpNPyCMHdSQ7DxVzp,
+                __p_MIBzj2FdcxWPHklWGsm8vq,
+                __p_Co681ITjJHaOvGHSeN8dLg,
+                __p_A21zSuU2f9wPiLUzZuAqnH,
+                __p_TsnYqmXXU3uMjFmVTU5FWb,
+                __p_BV770Bla8jBOYnBXoBE0Nh,
+                __pin_group_Property_Setter_In_BV770Bla8jBOYnBXoBE0Nh,
+                __p_FTb7cyHMB1dO2ZMwcSpFPo,
+                __p_Rg46wqrzhUSOvhfZUNH4TA,
+                __p_LJ9219NSWxzOp3zoLPI4cG,
+                __p_MHRnxMHXq0VOYedXBtMpyM,
+                __p_I3KIC5ej0qfMm1PYbNC5Ew,
+                __p_ORYR8aBpCNWOthb7QG6Lfe,
+                __p_AKWDE9j4GQDNkdg69iF43o,
+                __pin_group_Property_Setter_In_AKWDE9j4GQDNkdg69iF43o,
+                __p_RqzmFriGw0nNyehAVOj4H7,
+                __p_AzGlQDj5AThL67HL1FLvZi,
+                __p_Eb6rzTTzwAML7S0uOCkyo3,
+                __p_E1pLlKkSDhIOwuUYaEbpbW,
+                __p_F0gopaWTJaWMWEL49axepQ,
+                __p_K8LRZIGXtp4NNJ5vN0wWEC,
+                __p_R79ImZ4Q7g6O4b1Ig16G5Z,
+                __pin_group_Property_Setter_In_R79ImZ4Q7g6O4b1Ig16G5Z,
+                __pin_group_Input_In_IoTG7VM57yjO0WClWBVqwK,
+                __p_UuDV3pQAGIiQawVpRbuEAh,
+                __p_Vb4A2rGaJGHNTBSbFVI9ZB,
+                __cache_OioyjOG3qtYPUGFDioyXHf);
+        }
+    }
+}
+#pragma warning restore 0219, 0169

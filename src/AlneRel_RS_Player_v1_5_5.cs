@@ -150,9 +150,9 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
             global::VL.Lib.Mathematics.TweenerTransition __4__ReleaseCurve = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<global::VL.Lib.Mathematics.TweenerTransition>(__3__Curves,2);
             VL.Core.NodeContext __3__ADSRSetting_ADSRSettings_Context = __ctx0__.CreateSubContext("MTtjOpuO3MuOlklrsXPIR1","Tzl5NMAWb6KBbDFc9S5yAm");
             float __3__ADSRSetting_Sustain_Min = 1F;
-            global::VL.Lib.Mathematics.TweenerMode __3__ADSRSetting_Attack_Mode = this.__v_PG3Rp4NHvdwLEXL39V0f7g;
-            global::VL.Lib.Mathematics.TweenerMode __3__ADSRSetting_Decay_Mode = this.__v_GQVFWKQ1AuFQF5Gd2jHasH;
-            global::VL.Lib.Mathematics.TweenerMode __3__ADSRSetting_Release_Mode = this.__v_VJ78NMAPVfnNRVrPXPMc9C;
+            global::VL.Lib.Mathematics.TweenerMode __3__ADSRSetting_Attack_Mode = __v_PG3Rp4NHvdwLEXL39V0f7g;
+            global::VL.Lib.Mathematics.TweenerMode __3__ADSRSetting_Decay_Mode = __v_GQVFWKQ1AuFQF5Gd2jHasH;
+            global::VL.Lib.Mathematics.TweenerMode __3__ADSRSetting_Release_Mode = __v_VJ78NMAPVfnNRVrPXPMc9C;
             _CoreLibBasics_.Animation.ADSRSettings_R __3__ADSRSetting = _CoreLibBasics_.Animation.ADSRSettings_R.Create(__3__ADSRSetting_ADSRSettings_Context, __2__Attack, __3__Decay, __3__Sustain, __4__Release, __4__Max, __3__ADSRSetting_Sustain_Min, __4__AttackCurve, __3__ADSRSetting_Attack_Mode, __4__DecayCurve, __3__ADSRSetting_Decay_Mode, __4__ReleaseCurve, __3__ADSRSetting_Release_Mode);
             var __2__ADSR = this.__p_LJIXFOy606dPkYc0R59UHV;
             __2__ADSR = __2__ADSR.SetParams( __3__ADSRSetting);

@@ -4,10 +4,6 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
 {
     using System;
     
-    [VL.Core.CompilerServices.SmellAttribute(((VL.Core.SymbolSmell)(8)))]
-    [VL.Core.CompilerServices.NameAttribute("MidiControlsUI")]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId=174310, DocumentId="MTtjOpuO3MuOlklrsXPIR1", PersistentId="ONu6xXqSHf5PlvSFg6KjBE", Name="MidiControlsUI")]
-    [Serializable()]
     public sealed partial class MidiControlsUI_ONu6xXqSHf5PlvSFg6KjBE : VL.Core.PatchedObject<MidiControlsUI_ONu6xXqSHf5PlvSFg6KjBE>, System.IDisposable
     {
         /// <summary>

@@ -3,10 +3,6 @@ using VL.Core;
 
 namespace _AuRe4MRSMPlayerM1_5_50_.Main
 {
-    [Serializable]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 169162u, DocumentId = "MTtjOpuO3MuOlklrsXPIR1", PersistentId = "RtTGrFrNxVML70axTV7IF8", Name = "RSGlobalparameters")]
-    [VL.Core.CompilerServices.NameAttribute("RSGlobalparameters")]
-    [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
     public sealed partial class RSGlobalparameters_RtTGrFrNxVML70axTV7IF8 : PatchedObject<RSGlobalparameters_RtTGrFrNxVML70axTV7IF8>, IDisposable
     {
         protected override object __ReadProperty__(string key)

@@ -8,7 +8,6 @@ using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;
 using VL.Lib.IO;
 using VL.Lib.Mathematics;
-using _CoreLibBasics_ = VL.CoreLib.Basics;
 using VL.CoreLib;
 
 #pragma warning disable VL9996 // Implicit transfer of implementation into public- or protected-facing elements: e.g. an internal class returned from a public method or assigned to a public variable

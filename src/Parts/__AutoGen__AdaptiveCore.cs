@@ -15,17 +15,10 @@ using _VL_Core_.VL.Core.NodeServices;
 using _AuRe4MRSMPlayerM1_5_50_.Main.Design;
 using _AuRe4MRSMPlayerM1_5_50_.Main;
 using VL.Model;
-using _AuRe4MRSMPlayerM1_5_50_.Main.XmlReader;
 using _VL_IO_Midi_.VVVV.Nodes;
 using _VL_IO_OSC_.IO.OSC;
 using _VL_IO_Midi_.Share;
-using _AuRe4MRSMPlayerM1_5_50_.Main.Interface._Server_;
-using _AuRe4MRSMPlayerM1_5_50_.Main.Interface._Click_;
 using _VL_Elementa_Query_.Elementa.Query.Validation;
-using _AuRe4MRSMPlayerM1_5_50_.Main.Interface.Clipboard;
-using _AuRe4MRSMPlayerM1_5_50_.Main.Interface._KeyDown_;
-using _AuRe4MRSMPlayerM1_5_50_.Main.Design.Components.Video._VideoFormat_;
-using _AuRe4MRSMPlayerM1_5_50_.Main.Design.Components.Storyboard._Unit_;
 using _VL_IO_Midi_.VVVV.Nodes.Generated;
 #endregion
 namespace _AuRe4MRSMPlayerM1_5_5_

@@ -1,9 +1,5 @@
 namespace _AuRe4MRSMPlayerM1_5_50_.Main
 {
-    [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 169988u, DocumentId = "MTtjOpuO3MuOlklrsXPIR1", PersistentId = "IQvxvSyrK3DOGqmR25R81c", Name = "audioControlsUI")]
-    [VL.Core.CompilerServices.NameAttribute("audioControlsUI")]
-    [System.Serializable()]
     public sealed partial class audioControlsUI_IQvxvSyrK3DOGqmR25R81c : VL.Core.PatchedObject<audioControlsUI_IQvxvSyrK3DOGqmR25R81c>, System.IDisposable
     {
         public audioControlsUI_IQvxvSyrK3DOGqmR25R81c(audioControlsUI_IQvxvSyrK3DOGqmR25R81c other) : 

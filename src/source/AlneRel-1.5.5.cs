@@ -1,9 +1,5 @@
 namespace _AuRe4MRSMPlayerM1_5_50_.Main {
-    [System.Serializable()]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId=169988u, DocumentId=@"MTtjOpuO3MuOlklrsXPIR1", PersistentId=@"IQvxvSyrK3DOGqmR25R81c", Name=@"audioControlsUI")]
-    [VL.Core.CompilerServices.NameAttribute(@"audioControlsUI")]
-    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.HasInternalChanges)]
-    public sealed class audioControlsUI_IQvxvSyrK3DOGqmR25R81c : VL.Core.PatchedObject<audioControlsUI_IQvxvSyrK3DOGqmR25R81c>, System.IDisposable {
+    public sealed partial class audioControlsUI_IQvxvSyrK3DOGqmR25R81c : VL.Core.PatchedObject<audioControlsUI_IQvxvSyrK3DOGqmR25R81c>, System.IDisposable {
         protected override object __ReadProperty__(string key) {
             if ((key == @"__slot_PHAK8gisa2ILT2D6d0u1SM")) {
                 return this.__slot_PHAK8gisa2ILT2D6d0u1SM;

@@ -3,9 +3,6 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
     #nullable enable
     [global::VL.AppServices.CompilerServices.ElementAttribute(PersistentId = "GagsgkcYhiJP4aq7sIVMIq", Name = "GlobalUI", TracingId = 173061u, DocumentId = "MTtjOpuO3MuOlklrsXPIR1")]
     #line 1 "GlobalUI (Elementa).vl"
-    [global::VL.Core.CompilerServices.NameAttribute("GlobalUI")]
-    [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.MutableData)]
-    [global::System.Serializable]
     public sealed partial class GlobalUI_GagsgkcYhiJP4aq7sIVMIq : global::VL.Core.PatchedObject<GlobalUI_GagsgkcYhiJP4aq7sIVMIq>, global::System.IDisposable
     {
         [global::System.Serializable]

@@ -8,10 +8,6 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main {
     /// <summary>
     /// Class GlobalUI (GagsgkcYhiJP4aq7sIVMIq).
     /// </summary>
-    [global::System.Serializable]
-    [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId=173061u, DocumentId="MTtjOpuO3MuOlklrsXPIR1", PersistentId="GagsgkcYhiJP4aq7sIVMIq", Name="GlobalUI")]
-    [global::VL.Core.CompilerServices.NameAttribute("GlobalUI")]
-    [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.Internal)]
     public sealed partial class GlobalUI_GagsgkcYhiJP4aq7sIVMIq : global::VL.Core.PatchedObject<GlobalUI_GagsgkcYhiJP4aq7sIVMIq>, global::System.IDisposable {
         
         #region Slots

@@ -23,10 +23,6 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
     using global::VL.Lib.Collections;
     using global::VL.Lib.IO;
 
-	[global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 168342u, DocumentId = "MTtjOpuO3MuOlklrsXPIR1", PersistentId = "J38s7qkPcjUOgiyL3lGt5m", Name = "DrawSpectro")]
-    [global::VL.Core.CompilerServices.NameAttribute(@"DrawSpectro")]
-    [global::VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
-    [global::System.Serializable]
     public sealed partial class DrawSpectro_J38s7qkPcjUOgiyL3lGt5m : global::VL.Core.PatchedObject<DrawSpectro_J38s7qkPcjUOgiyL3lGt5m>, IDisposable
     {
         internal DrawSpectro_J38s7qkPcjUOgiyL3lGt5m

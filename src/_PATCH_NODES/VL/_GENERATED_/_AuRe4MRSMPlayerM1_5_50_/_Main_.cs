@@ -15,10 +15,6 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
 {
     using global::Stride.Core.Mathematics;
     
-    [VL.Core.CompilerServices.NameAttribute("audioControlsUI")]
-    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
-    [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="MTtjOpuO3MuOlklrsXPIR1", PersistentId="IQvxvSyrK3DOGqmR25R81c", Name="audioControlsUI", TracingId=169988)]
-    [System.SerializableAttribute()]
     public sealed partial class audioControlsUI_IQvxvSyrK3DOGqmR25R81c : VL.Core.PatchedObject<audioControlsUI_IQvxvSyrK3DOGqmR25R81c>, System.IDisposable
     {
         

@@ -1,9 +1,5 @@
 namespace _AuRe4MRSMPlayerM1_5_50_.Main
 {
-    [global::System.Serializable]
-    [global::VL.Core.CompilerServices.NameAttribute(Name="RSEditUI")]
-    [global::VL.AppServices.CompilerServices.ElementAttribute(Name="RSEditUI", TracingId="166729", DocumentId="MTtjOpuO3MuOlklrsXPIR1", PersistentId="L7S6uIMM3vxO8gdMjLRYwD")]
-    [global::VL.Core.CompilerServices.SmellAttribute(global::VL.Core.SymbolSmell.PatchedClass)]
     public sealed partial class RSEditUI_L7S6uIMM3vxO8gdMjLRYwD : global::VL.Core.PatchedObject<RSEditUI_L7S6uIMM3vxO8gdMjLRYwD>, global::System.IDisposable
     {
         [global::System.Serializable]

@@ -1,0 +1,252 @@
+// Stands in for the VL animation nodes in _CoreLibBasics_.Animation* and _VL_Animation_.Animation (small replacement, real work: wall clock, ADSR envelope with tweened stages, time delay; LFO/FrameDifference/Damper are only created).
+using System.Collections.Generic;
+
+namespace _CoreLibBasics_.Animation
+{
+    using NodeContext = global::VL.Core.NodeContext;
+    using VLClock = global::VL.Lib.Animation.IClock;
+    using Stage = global::VL.Lib.Animation.ADSRStage;
+    using Transition = global::VL.Lib.Mathematics.TweenerTransition;
+    using Mode = global::VL.Lib.Mathematics.TweenerMode;
+    using SysMath = global::System.Math;
+
+    // The clock behind IClock/IFrameClock CreateDefault: seconds since it was first used, from a Stopwatch.
+    internal sealed class WallClock : global::VL.Lib.Animation.IFrameClock
+    {
+        public static readonly WallClock Instance = new WallClock();
+
+        readonly global::System.Diagnostics.Stopwatch stopwatch = global::System.Diagnostics.Stopwatch.StartNew();
+
+        public double Time => stopwatch.Elapsed.TotalSeconds;
+    }
+
+    // The ADSR settings record. attack/decay/release are seconds; sustain is the sustain level as a fraction of max;
+    // sustainMin is how many seconds the sustain level is held after Set before the release starts.
+    public sealed class ADSRSettings_R
+    {
+        public float Attack { get; private set; }
+        public float Decay { get; private set; }
+        public float Sustain { get; private set; }
+        public float Release { get; private set; }
+        public float Max { get; private set; }
+        public float SustainMin { get; private set; }
+        public Transition AttackCurve { get; private set; }
+        public Mode AttackMode { get; private set; }
+        public Transition DecayCurve { get; private set; }
+        public Mode DecayMode { get; private set; }
+        public Transition ReleaseCurve { get; private set; }
+        public Mode ReleaseMode { get; private set; }
+
+        public static ADSRSettings_R Create(NodeContext nodeContext, float attack, float decay, float sustain, float release, float max, float sustainMin,
+            Transition attackCurve, Mode attackMode, Transition decayCurve, Mode decayMode, Transition releaseCurve, Mode releaseMode)
+            => new ADSRSettings_R
+            {
+                Attack = attack, Decay = decay, Sustain = sustain, Release = release, Max = max, SustainMin = sustainMin,
+                AttackCurve = attackCurve, AttackMode = attackMode, DecayCurve = decayCurve, DecayMode = decayMode,
+                ReleaseCurve = releaseCurve, ReleaseMode = releaseMode,
+            };
+    }
+
+    // ADSR envelope on a clock: Set starts the attack from the current value; Step advances through
+    // Attack (to max), Decay (to sustain * max), Sustain (held sustainMin seconds), Release (to 0), then Idle.
+    public sealed class ADSR_NLdSdxoGgeXLodhNRpRhvv
+    {
+        VLClock clock = WallClock.Instance;
+        ADSRSettings_R settings = ADSRSettings_R.Create(null, 0.1f, 0.1f, 0.5f, 0.5f, 1f, 1f, default(Transition), default(Mode), default(Transition), default(Mode), default(Transition), default(Mode));
+        Stage stage = Stage.Idle;
+        double stageStart;
+        float from;
+        float value;
+
+        public static ADSR_NLdSdxoGgeXLodhNRpRhvv Create(NodeContext nodeContext, VLClock clock)
+            => new ADSR_NLdSdxoGgeXLodhNRpRhvv { clock = clock ?? WallClock.Instance };
+
+        public static ADSR_NLdSdxoGgeXLodhNRpRhvv CreateDefault() => new ADSR_NLdSdxoGgeXLodhNRpRhvv();
+
+        public ADSR_NLdSdxoGgeXLodhNRpRhvv SetParams(ADSRSettings_R settings)
+        {
+            if (settings != null)
+                this.settings = settings;
+            return this;
+        }
+
+        public ADSR_NLdSdxoGgeXLodhNRpRhvv Set()
+        {
+            Enter(Stage.Attack, clock.Time);
+            return this;
+        }
+
+        public ADSR_NLdSdxoGgeXLodhNRpRhvv Step(out float value, out Stage stage)
+        {
+            var now = clock.Time;
+            var s = settings;
+            var sustainLevel = s.Sustain * s.Max;
+            // A loop, so that one step can pass several short stages.
+            while (true)
+            {
+                var elapsed = now - stageStart;
+                if (this.stage == Stage.Attack)
+                {
+                    if (elapsed < s.Attack) { this.value = Lerp(from, s.Max, Tweener.Ease(elapsed / s.Attack, s.AttackCurve, s.AttackMode)); break; }
+                    this.value = s.Max; Enter(Stage.Decay, stageStart + SysMath.Max(0f, s.Attack));
+                }
+                else if (this.stage == Stage.Decay)
+                {
+                    if (elapsed < s.Decay) { this.value = Lerp(from, sustainLevel, Tweener.Ease(elapsed / s.Decay, s.DecayCurve, s.DecayMode)); break; }
+                    this.value = sustainLevel; Enter(Stage.Sustain, stageStart + SysMath.Max(0f, s.Decay));
+                }
+                else if (this.stage == Stage.Sustain)
+                {
+                    this.value = sustainLevel;
+                    if (elapsed < s.SustainMin) break;
+                    Enter(Stage.Release, stageStart + SysMath.Max(0f, s.SustainMin));
+                }
+                else if (this.stage == Stage.Release)
+                {
+                    if (elapsed < s.Release) { this.value = Lerp(from, 0f, Tweener.Ease(elapsed / s.Release, s.ReleaseCurve, s.ReleaseMode)); break; }
+                    this.value = 0f; Enter(Stage.Idle, now);
+                }
+                else
+                {
+                    this.value = 0f;
+                    break;
+                }
+            }
+            value = this.value;
+            stage = this.stage;
+            return this;
+        }
+
+        void Enter(Stage next, double time)
+        {
+            stage = next;
+            stageStart = time;
+            from = value;
+        }
+
+        static float Lerp(float a, float b, double t) => (float)(a + (b - a) * t);
+    }
+
+    // Easing of a 0..1 progress by a tweener transition and mode.
+    internal static class Tweener
+    {
+        public static double Ease(double t, Transition transition, Mode mode)
+        {
+            t = t < 0 ? 0 : t > 1 ? 1 : t;
+            switch (mode)
+            {
+                case Mode.Out: return 1 - In(1 - t, transition);
+                case Mode.InOut: return t < 0.5 ? In(2 * t, transition) / 2 : 1 - In(2 - 2 * t, transition) / 2;
+                case Mode.OutIn: return t < 0.5 ? (1 - In(1 - 2 * t, transition)) / 2 : 0.5 + In(2 * t - 1, transition) / 2;
+                default: return In(t, transition);
+            }
+        }
+
+        static double In(double t, Transition transition)
+        {
+            switch (transition)
+            {
+                case Transition.Sine: return 1 - SysMath.Cos(t * SysMath.PI / 2);
+                case Transition.Quad: return t * t;
+                case Transition.Cubic: return t * t * t;
+                case Transition.Quartic: return t * t * t * t;
+                case Transition.Quintic: return t * t * t * t * t;
+                case Transition.Exponential: return t <= 0 ? 0 : SysMath.Pow(2, 10 * (t - 1));
+                case Transition.Circular: return 1 - SysMath.Sqrt(1 - t * t);
+                case Transition.Elastic: return t <= 0 || t >= 1 ? t : -SysMath.Pow(2, 10 * (t - 1)) * SysMath.Sin((t - 1.075) * 2 * SysMath.PI / 0.3);
+                case Transition.Back: return t * t * (2.70158 * t - 1.70158);
+                case Transition.Bounce: return 1 - BounceOut(1 - t);
+                default: return t;
+            }
+        }
+
+        static double BounceOut(double t)
+        {
+            if (t < 1 / 2.75) return 7.5625 * t * t;
+            if (t < 2 / 2.75) { t -= 1.5 / 2.75; return 7.5625 * t * t + 0.75; }
+            if (t < 2.5 / 2.75) { t -= 2.25 / 2.75; return 7.5625 * t * t + 0.9375; }
+            t -= 2.625 / 2.75;
+            return 7.5625 * t * t + 0.984375;
+        }
+    }
+
+    // LFO: only created by the project, never updated.
+    public sealed class LFO_F48sA9CC7kzM1Y1LIpWRrD
+    {
+        public static LFO_F48sA9CC7kzM1Y1LIpWRrD Create(NodeContext nodeContext, global::VL.Lib.Animation.IFrameClock clock) => new LFO_F48sA9CC7kzM1Y1LIpWRrD();
+
+        public static LFO_F48sA9CC7kzM1Y1LIpWRrD CreateDefault() => new LFO_F48sA9CC7kzM1Y1LIpWRrD();
+    }
+}
+
+namespace _CoreLibBasics_.Animation.IClock
+{
+    public static class _Operations_
+    {
+        public static global::VL.Lib.Animation.IClock CreateDefault() => global::_CoreLibBasics_.Animation.WallClock.Instance;
+    }
+}
+
+namespace _CoreLibBasics_.Animation.IFrameClock
+{
+    public static class _Operations_
+    {
+        public static global::VL.Lib.Animation.IFrameClock CreateDefault() => global::_CoreLibBasics_.Animation.WallClock.Instance;
+    }
+}
+
+namespace _CoreLibBasics_.Animation.FrameBased
+{
+    // FrameDifference: only created by the project, never updated.
+    public sealed class FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<T>
+    {
+        public static FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<T> Create<TAdaptive>(global::VL.Core.NodeContext nodeContext) => new FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<T>();
+
+        public static FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<T> CreateDefault<TAdaptive>() => new FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<T>();
+    }
+}
+
+namespace _VL_Animation_.Animation
+{
+    using NodeContext = global::VL.Core.NodeContext;
+    using IClock = global::VL.Lib.Animation.IClock;
+
+    // Damper (2D): only created by the project, never updated.
+    public sealed class Damper__2D_SSikkhLCtlgLWqNuUJ8Odr
+    {
+        public static Damper__2D_SSikkhLCtlgLWqNuUJ8Odr Create(NodeContext nodeContext, IClock clock) => new Damper__2D_SSikkhLCtlgLWqNuUJ8Odr();
+
+        public static Damper__2D_SSikkhLCtlgLWqNuUJ8Odr CreateDefault() => new Damper__2D_SSikkhLCtlgLWqNuUJ8Odr();
+    }
+
+    // Delay: the input as it was `time` seconds ago on the clock (default(T) until the first value is that old).
+    public sealed class Delay_IdvSxYASvkgOhJLGiNGDdg<T>
+    {
+        readonly Queue<KeyValuePair<double, T>> queue = new Queue<KeyValuePair<double, T>>();
+        IClock clock = global::_CoreLibBasics_.Animation.WallClock.Instance;
+        T output;
+
+        public static Delay_IdvSxYASvkgOhJLGiNGDdg<T> Create<TAdaptive>(NodeContext nodeContext, IClock clock)
+            => new Delay_IdvSxYASvkgOhJLGiNGDdg<T> { clock = clock ?? global::_CoreLibBasics_.Animation.WallClock.Instance };
+
+        public static Delay_IdvSxYASvkgOhJLGiNGDdg<T> CreateDefault<TAdaptive>() => new Delay_IdvSxYASvkgOhJLGiNGDdg<T>();
+
+        // insert: record this call's value; reset: forget the recorded values and the output. The 5th input is passed as false by every caller and takes no part here.
+        public Delay_IdvSxYASvkgOhJLGiNGDdg<T> Update(T value, bool insert, float time, bool reset, bool input5, out T delayed, out int queueCount)
+        {
+            var now = clock.Time;
+            if (reset)
+            {
+                queue.Clear();
+                output = default(T);
+            }
+            if (insert)
+                queue.Enqueue(new KeyValuePair<double, T>(now, value));
+            while (queue.Count > 0 && now - queue.Peek().Key >= time)
+                output = queue.Dequeue().Value;
+            delayed = output;
+            queueCount = queue.Count;
+            return this;
+        }
+    }
+}

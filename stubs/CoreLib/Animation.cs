@@ -1,4 +1,4 @@
-// Stands in for the VL animation nodes in _CoreLibBasics_.Animation* and _VL_Animation_.Animation (small replacement, real work: wall clock, ADSR envelope with tweened stages, time delay; LFO/FrameDifference/Damper are only created).
+// Stands in for the VL animation nodes in _CoreLibBasics_.Animation* and _VL_Animation_.Animation (small replacement, real work: wall clock, ADSR envelope with tweened stages, LFO, time delay, frame difference; Damper is only created).
 using System.Collections.Generic;
 
 namespace _CoreLibBasics_.Animation
@@ -170,12 +170,55 @@ namespace _CoreLibBasics_.Animation
         }
     }
 
-    // LFO: only created by the project, never updated.
+    // LFO on a clock: Update advances the phase by the time since the last Update divided by the period (not while paused);
+    // GetValues gives the phase (0..1), whether this Update began a new cycle, and the cycles completed since creation or Reset.
     public sealed class LFO_F48sA9CC7kzM1Y1LIpWRrD
     {
-        public static LFO_F48sA9CC7kzM1Y1LIpWRrD Create(NodeContext nodeContext, global::VL.Lib.Animation.IFrameClock clock) => new LFO_F48sA9CC7kzM1Y1LIpWRrD();
+        VLClock clock = WallClock.Instance;
+        double lastTime = double.NaN;
+        double phase;
+        bool onNewCycle;
+        int cycles;
+
+        public static LFO_F48sA9CC7kzM1Y1LIpWRrD Create(NodeContext nodeContext, global::VL.Lib.Animation.IFrameClock clock)
+            => new LFO_F48sA9CC7kzM1Y1LIpWRrD { clock = clock ?? (VLClock)WallClock.Instance };
 
         public static LFO_F48sA9CC7kzM1Y1LIpWRrD CreateDefault() => new LFO_F48sA9CC7kzM1Y1LIpWRrD();
+
+        public LFO_F48sA9CC7kzM1Y1LIpWRrD Update(float period, bool pause)
+        {
+            var now = clock.Time;
+            var elapsed = double.IsNaN(lastTime) ? 0 : now - lastTime;
+            lastTime = now;
+            onNewCycle = false;
+            if (!pause)
+            {
+                phase += elapsed / period;
+                if (phase >= 1)
+                {
+                    var whole = SysMath.Floor(phase);
+                    cycles += (int)whole;
+                    phase -= whole;
+                    onNewCycle = true;
+                }
+            }
+            return this;
+        }
+
+        public LFO_F48sA9CC7kzM1Y1LIpWRrD Reset()
+        {
+            phase = 0;
+            cycles = 0;
+            return this;
+        }
+
+        public LFO_F48sA9CC7kzM1Y1LIpWRrD GetValues(out float phase, out bool onNewCycle, out int cycles)
+        {
+            phase = (float)this.phase;
+            onNewCycle = this.onNewCycle;
+            cycles = this.cycles;
+            return this;
+        }
     }
 }
 
@@ -197,12 +240,25 @@ namespace _CoreLibBasics_.Animation.IFrameClock
 
 namespace _CoreLibBasics_.Animation.FrameBased
 {
-    // FrameDifference: only created by the project, never updated.
+    // FrameDifference: the input minus the input of the previous Update (the input minus itself on the first Update), with the adaptive minus of T.
     public sealed class FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<T>
     {
-        public static FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<T> Create<TAdaptive>(global::VL.Core.NodeContext nodeContext) => new FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<T>();
+        global::_VL_ModelSchema_.Main.AdaptiveCore.IAdaptiveOperatorMinus<T> minus;
+        bool hasLast;
+        T last;
 
-        public static FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<T> CreateDefault<TAdaptive>() => new FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<T>();
+        public static FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<T> Create<TAdaptive>(global::VL.Core.NodeContext nodeContext)
+            => new FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<T> { minus = (object)default(TAdaptive) as global::_VL_ModelSchema_.Main.AdaptiveCore.IAdaptiveOperatorMinus<T> };
+
+        public static FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<T> CreateDefault<TAdaptive>() => Create<TAdaptive>(null);
+
+        public FrameDifference_UGiMzXJ8Pe3NmV2nXH2LpH<T> Update(T input, out T output)
+        {
+            minus.OperatorMinus(input, hasLast ? last : input, out output);
+            last = input;
+            hasLast = true;
+            return this;
+        }
     }
 }
 

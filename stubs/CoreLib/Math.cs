@@ -19,6 +19,10 @@ namespace _CoreLibBasics_._2D.Vector2
         public static void OperatorDivide(V2 input, V2 input2, out V2 output) => output = new V2(input.X / input2.X, input.Y / input2.Y);
 
         public static void OperatorMinus(V2 input, V2 input2, out V2 output) => output = new V2(input.X - input2.X, input.Y - input2.Y);
+
+        public static void OperatorPlus(V2 input, V2 input2, out V2 output) => output = new V2(input.X + input2.X, input.Y + input2.Y);
+
+        public static void OperatorMultiply(V2 input, V2 input2, out V2 output) => output = new V2(input.X * input2.X, input.Y * input2.Y);
     }
 }
 

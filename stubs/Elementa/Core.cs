@@ -1,4 +1,4 @@
-// Stands in for Elementa's core types (small replacement, real work): IElementum is the one element model every widget uses (bounds, anchor, text, components, hover/press state, hit-test, drawing).
+// Stands in for Elementa's core types (plain stand-in for the UI library, operable): IElementum is the one element model every widget uses (bounds, anchor, text, components, hover/press state, drawing hooks).
 using System.Collections.Generic;
 using SkiaSharp;
 using Stride.Core.Mathematics;

@@ -1,4 +1,4 @@
-// Stands in for Elementa's widget behaviour (small replacement, real work): the elements behind each widget node keep their value and react to the root layer's mouse and key input.
+// Stands in for Elementa's widget behaviour (plain stand-in for the UI library, operable): the elements behind the widget nodes keep their value and react to the root layer's mouse and key input.
 using System;
 using System.Collections.Generic;
 using SkiaSharp;

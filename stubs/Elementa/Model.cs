@@ -1,4 +1,4 @@
-// Stands in for Elementa's style processing and drawing (small replacement, real work): resolves each element's style from the sheet and local rules and draws it with SkiaSharp.
+// Stands in for Elementa's style processing and drawing (plain stand-in for the UI library, operable): resolves each element's style from the sheet and local rules and draws it with SkiaSharp.
 using System.Collections.Generic;
 using SkiaSharp;
 using Stride.Core.Mathematics;

@@ -1,4 +1,4 @@
-// Stands in for Elementa's root node and its assembly initializer (small replacement, real work): turns the element tree into a VL.Skia.ILayer that draws it and routes the window's input to the widget under the mouse.
+// Stands in for Elementa's root node and assembly initializer (plain stand-in for the UI library, operable): turns the element tree into a VL.Skia.ILayer that draws it and routes the window's input to the widget under the mouse.
 using System.Collections.Generic;
 using SkiaSharp;
 using VL.Core;

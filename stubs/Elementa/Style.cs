@@ -1,4 +1,4 @@
-// Stands in for Elementa's style nodes, selectors and components (small replacement, real work): rules are data (selector + property values), sheets are lists of rules, applied when the root draws.
+// Stands in for Elementa's style nodes, selectors and components (plain stand-in for the UI library): rules are data (selector + property values), sheets are lists of rules, applied when the root draws.
 using System;
 using System.Collections.Generic;
 using Stride.Core.Mathematics;

@@ -1,4 +1,4 @@
-// Stands in for Elementa's widget nodes (small replacement, real work): thin fluent nodes that set and read the element model in Elements.cs.
+// Stands in for Elementa's widget nodes (plain stand-in for the UI library, operable): thin fluent nodes that set and read the element model in Elements.cs.
 using System;
 using Stride.Core.Mathematics;
 using VL.Core;
@@ -36,12 +36,23 @@ namespace _VL_Elementa_Widget_Toggle_.Elementa.Widget
     public class Toggle_JneaUEkydbXN7navQ8p2Xr
     {
         readonly ToggleElement e = new ToggleElement();
+        readonly ValueInput<bool> input = new ValueInput<bool>();
 
         public static Toggle_JneaUEkydbXN7navQ8p2Xr Create(NodeContext context) => new Toggle_JneaUEkydbXN7navQ8p2Xr();
         public static Toggle_JneaUEkydbXN7navQ8p2Xr CreateDefault() => new Toggle_JneaUEkydbXN7navQ8p2Xr();
 
         public Toggle_JneaUEkydbXN7navQ8p2Xr SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { e.SetPositionSize(position, size, anchor); return this; }
         public Toggle_JneaUEkydbXN7navQ8p2Xr SetDisplayText(string text) { e.Text = text; return this; }
+        public Toggle_JneaUEkydbXN7navQ8p2Xr SetExternalComponents(Spread<IComponent_I> components) { e.Components = components; return this; }
+        public Toggle_JneaUEkydbXN7navQ8p2Xr GetWidget(out IElementum_I widget) { widget = e; return this; }
+        public Toggle_JneaUEkydbXN7navQ8p2Xr GetValue(out bool value) { value = e.On; return this; }
+
+        public Toggle_JneaUEkydbXN7navQ8p2Xr SetValue(bool value, bool force, bool flag)
+        {
+            if (input.Take(value, force))
+                e.On = value;
+            return this;
+        }
     }
 }
 
@@ -50,6 +61,7 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget
     public class Slider_J9XGTLavRGIMGgTqGDlmn9
     {
         readonly SliderElement e = new SliderElement();
+        readonly ValueInput<float> input = new ValueInput<float>();
 
         public static Slider_J9XGTLavRGIMGgTqGDlmn9 Create(NodeContext context) => new Slider_J9XGTLavRGIMGgTqGDlmn9();
         public static Slider_J9XGTLavRGIMGgTqGDlmn9 CreateDefault() => new Slider_J9XGTLavRGIMGgTqGDlmn9();
@@ -58,7 +70,16 @@ namespace _VL_Elementa_Widget_Slider_.Elementa.Widget
         public Slider_J9XGTLavRGIMGgTqGDlmn9 SetOrientation(global::Elementa.Orientation orientation) { e.Vertical = orientation == global::Elementa.Orientation.Vertical; return this; }
         public Slider_J9XGTLavRGIMGgTqGDlmn9 SetMin(float min) { e.Min = min; return this; }
         public Slider_J9XGTLavRGIMGgTqGDlmn9 SetMax(float max) { e.Max = max; return this; }
+        public Slider_J9XGTLavRGIMGgTqGDlmn9 SetExternalComponents(Spread<IComponent_I> components) { e.Components = components; return this; }
         public Slider_J9XGTLavRGIMGgTqGDlmn9 GetWidget(out IElementum_I widget) { widget = e; return this; }
+        public Slider_J9XGTLavRGIMGgTqGDlmn9 GetValue(out float value) { value = e.Value; return this; }
+
+        public Slider_J9XGTLavRGIMGgTqGDlmn9 SetValue(float value, bool force, bool flag)
+        {
+            if (input.Take(value, force))
+                e.Value = value;
+            return this;
+        }
     }
 }
 
@@ -138,6 +159,31 @@ namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
     }
 }
 
+namespace _VL_Elementa_Widget_Dropdown_.Elementa.Widget
+{
+    /// <summary>A dropdown over all values of the enum T.</summary>
+    public class DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T>
+    {
+        readonly DropdownElement<T> e = new DropdownElement<T> { Entries = Spread<T>.From((T[])Enum.GetValues(typeof(T))) };
+        readonly ValueInput<T> input = new ValueInput<T>();
+
+        public static DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> Create(NodeContext context) => new DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T>();
+        public static DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> CreateDefault() => new DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T>();
+
+        public DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { e.SetPositionSize(position, size, anchor); return this; }
+        public DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> SetExternalComponents(Spread<IComponent_I> components) { e.Components = components; return this; }
+        public DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> GetWidget(out IElementum_I widget) { widget = e; return this; }
+        public DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> GetValue(out T value) { value = e.Value; return this; }
+
+        public DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> SetValue(T value, bool force, bool flag)
+        {
+            if (input.Take(value, force))
+                e.Value = value;
+            return this;
+        }
+    }
+}
+
 namespace _VL_Elementa_Widget_RadioGroup_.Elementa.Widget
 {
     public class RadioGroup_F4ctQCxH92sMOCxoqvqGJs
@@ -193,11 +239,21 @@ namespace _VL_Elementa_Widget_PathDialog_.Elementa.Widget
     public class PathDialog_OOzuo9zQlCtM4QzFUfgTJt
     {
         readonly PathDialogElement e = new PathDialogElement();
+        readonly ValueInput<string> input = new ValueInput<string>();
 
         public static PathDialog_OOzuo9zQlCtM4QzFUfgTJt Create(NodeContext context) => new PathDialog_OOzuo9zQlCtM4QzFUfgTJt();
         public static PathDialog_OOzuo9zQlCtM4QzFUfgTJt CreateDefault() => new PathDialog_OOzuo9zQlCtM4QzFUfgTJt();
 
         public PathDialog_OOzuo9zQlCtM4QzFUfgTJt SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { e.SetPositionSize(position, size, anchor); return this; }
+        public PathDialog_OOzuo9zQlCtM4QzFUfgTJt GetWidget(out IElementum_I widget) { widget = e; return this; }
+        public PathDialog_OOzuo9zQlCtM4QzFUfgTJt GetValue(out VL.Lib.IO.Path value) { value = new VL.Lib.IO.Path(e.Path); return this; }
+
+        public PathDialog_OOzuo9zQlCtM4QzFUfgTJt SetValue(VL.Lib.IO.Path value, bool force, bool flag)
+        {
+            if (input.Take(value?.ToString() ?? "", force))
+                e.Path = value?.ToString() ?? "";
+            return this;
+        }
     }
 }
 
@@ -205,8 +261,14 @@ namespace _VL_Elementa_Widget_Label_.Elementa.Widget
 {
     public class TextLabel_VtxbXcll7OMOUBDdZ0XF57
     {
+        readonly ShapeElement e = new ShapeElement(true);
+
         public static TextLabel_VtxbXcll7OMOUBDdZ0XF57 Create(NodeContext context) => new TextLabel_VtxbXcll7OMOUBDdZ0XF57();
         public static TextLabel_VtxbXcll7OMOUBDdZ0XF57 CreateDefault() => new TextLabel_VtxbXcll7OMOUBDdZ0XF57();
+
+        public TextLabel_VtxbXcll7OMOUBDdZ0XF57 SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { e.SetPositionSize(position, size, anchor); return this; }
+        public TextLabel_VtxbXcll7OMOUBDdZ0XF57 SetTextAttributes(string text, bool flag) { e.Text = text; return this; }
+        public TextLabel_VtxbXcll7OMOUBDdZ0XF57 GetWidget(out IElementum_I widget) { widget = e; return this; }
     }
 
     public class TextLabel_Spectral_C { }
@@ -218,8 +280,14 @@ namespace _VL_Elementa_Widget_LayerElementum_.Elementa.Widget
 
     public class Rectangle_DwyY6SJOmNpLASU5zE4kZM
     {
+        readonly ShapeElement e = new ShapeElement(false);
+
         public static Rectangle_DwyY6SJOmNpLASU5zE4kZM Create(NodeContext context) => new Rectangle_DwyY6SJOmNpLASU5zE4kZM();
         public static Rectangle_DwyY6SJOmNpLASU5zE4kZM CreateDefault() => new Rectangle_DwyY6SJOmNpLASU5zE4kZM();
+
+        public Rectangle_DwyY6SJOmNpLASU5zE4kZM SetPositionSize(Vector2 position, Vector2 size, RectangleAnchor anchor) { e.SetPositionSize(position, size, anchor); return this; }
+        public Rectangle_DwyY6SJOmNpLASU5zE4kZM SetExternalComponents(Spread<IComponent_I> components) { e.Components = components; return this; }
+        public Rectangle_DwyY6SJOmNpLASU5zE4kZM GetWidget(out IElementum_I widget) { widget = e; return this; }
     }
 
     public class Rectangle_Spectral_Fiv6dV4KpT1PzJSxitE1vx

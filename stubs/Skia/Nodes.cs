@@ -1,4 +1,4 @@
-// Stands in for VL.Skia's Console, MouseState and ImageReader nodes and the VL.Skia library initializer (plain stand-ins; ImageReader really decodes with SkiaSharp).
+// Stands in for VL.Skia's Console, MouseState and ImageReader nodes and the VL.Skia library initializer (plain stand-ins; MouseState takes the renderer window's input as a layer, ImageReader really decodes with SkiaSharp).
 using System;
 using System.IO;
 using SkiaSharp;
@@ -25,11 +25,41 @@ namespace _VL_Skia_.Graphics.Skia.Console
 
 namespace _VL_Skia_.Graphics.Skia.IO.Mouse
 {
-    /// <summary>Mouse state node; the project only creates it.</summary>
-    public sealed class MouseState_BNOhaxXysw1MZBzyJMI18t
+    /// <summary>Mouse state of a renderer window. The node is itself a layer: placed in the window's layers it takes the mouse input
+    /// no layer above it used; Update gives the cursor of the last input in screen DIP and whether a left press it took is still held.</summary>
+    public sealed class MouseState_BNOhaxXysw1MZBzyJMI18t : VL.Skia.ILayer
     {
+        VL.Skia.SkiaRenderer window;
+        Stride.Core.Mathematics.Vector2 position;
+        bool leftPressed;
+
         public static MouseState_BNOhaxXysw1MZBzyJMI18t Create(NodeContext nodeContext) => new MouseState_BNOhaxXysw1MZBzyJMI18t();
         public static MouseState_BNOhaxXysw1MZBzyJMI18t CreateDefault() => new MouseState_BNOhaxXysw1MZBzyJMI18t();
+
+        public MouseState_BNOhaxXysw1MZBzyJMI18t Update(VL.Skia.SkiaRenderer window, out Stride.Core.Mathematics.Vector2 position, out bool leftPressed)
+        {
+            this.window = window;
+            position = this.position;
+            leftPressed = this.leftPressed;
+            return this;
+        }
+
+        public void Render(SKCanvas canvas, SKRect viewport) { }
+
+        public bool Notify(VL.Skia.LayerInput input)
+        {
+            if (input.Kind == VL.Skia.LayerInputKind.MouseDown && input.LeftButton)
+                leftPressed = true;
+            else if (input.Kind == VL.Skia.LayerInputKind.MouseUp)
+                leftPressed = false;
+            if (window != null && !window.IsDisposed)
+            {
+                float scale = window.UnitsToPixels;
+                var p = window.PointToScreen(new System.Drawing.Point((int)Math.Round(input.Position.X * scale), (int)Math.Round(input.Position.Y * scale)));
+                position = new Stride.Core.Mathematics.Vector2(p.X / VL.Skia.SkiaRenderer.DipScale, p.Y / VL.Skia.SkiaRenderer.DipScale);
+            }
+            return false;
+        }
     }
 }
 

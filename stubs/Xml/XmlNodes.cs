@@ -1,7 +1,7 @@
 // Stands in for VL.Xml's XMLReader/XMLWriter nodes and XElement CreateDefault (small replacement, real work: reads and writes the XML file with System.Xml.Linq).
 namespace _VL_Xml_.System.XML
 {
-    // Loads the file when read is true; a missing or unreadable file yields null.
+    // Loads the file when read is true; a missing or unreadable file yields no new data (the last element read, null before any).
     public sealed class XMLReader_OcM6yTDIunKLXht5WzCyyW
     {
         global::System.Xml.Linq.XElement element;
@@ -12,7 +12,6 @@ namespace _VL_Xml_.System.XML
         {
             if (read)
             {
-                element = null;
                 var name = file?.ToString();
                 try
                 {

@@ -162,6 +162,45 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
             return OSCManager_JQlHZHff8nMNXwp7mdRQTz;
         }
 
+        // OSCClient (port 4499, slot HyvJ…) sends the first triple of addresses (/A4TCBang, /A4TCADSR, /A4TCTime) indexed by I;
+        // OSCClient2 (port 4498, slot KP2N…) sends the second triple indexed by V. Each message is [cue index (int), value (float)].
+        [global::VL.AppServices.CompilerServices.Element(DocumentId = "MTtjOpuO3MuOlklrsXPIR1", PersistentId = "JQlJ9ISVMN7QeWu0h5ywkr", Name = "Update")]
+        [Smell(SymbolSmell.Internal)]
+        public OSCManager_JQlHZHff8nMNXwp7mdRQTz Update(string OSCaddress_In, bool Enabled_In, Spread<float> Bangs_In, Spread<float> Impulses_In, Spread<float> TransitionTime_In)
+        {
+            var OSCManager_JQlHZHff8nMNXwp7mdRQTz = this;
+            var OSCClient = __p_ByNL7o5fd5vOkcsVcVKNz3;
+            var OSCClient2 = __p_DFr5rrzIDq5P7ITjBS7e3U;
+            var I = __p_MW1edRiiAprM9Vk7JO4cg2;
+            var V = __p_R13RnmTNbCdQXtpRFbnFdp;
+            OSCClient = OSCClient.Update(OSCaddress_In, __slot_MpVZsLhdAlDNvDZ3ZlJqoF);
+            OSCClient2 = OSCClient2.Update(OSCaddress_In, __slot_JpYcv8WlNS6OuwNLrxriZs);
+            _VL_Collections_.Collections.Spread._Operations_.Count<System.Single>(Bangs_In, out var Count);
+            I = I.Update(0, Count, out var Index);
+            V = V.Update(0, Count, out var Index2);
+            foreach (var i in Index)
+            {
+                OSCClient = Send(OSCClient, __slot_JrPKS0gnUdqP0rtmikWU4F, i, Bangs_In, Enabled_In);
+                OSCClient = Send(OSCClient, __slot_KJEgyBppzHjOofhIoaHwdQ, i, Impulses_In, Enabled_In);
+                OSCClient = Send(OSCClient, __slot_DoYWtHZ41NeLOWq9SX3juF, i, TransitionTime_In, Enabled_In);
+            }
+            foreach (var i in Index2)
+            {
+                OSCClient2 = Send(OSCClient2, __slot_R6jjFJydufyLy9UWDtcSjU, i, Bangs_In, Enabled_In);
+                OSCClient2 = Send(OSCClient2, __slot_PxUAJ2xtWDSNLEPiCRkuXC, i, Impulses_In, Enabled_In);
+                OSCClient2 = Send(OSCClient2, __slot_FAI3x86tYOIOmVGlsPIZE2, i, TransitionTime_In, Enabled_In);
+            }
+            return __WITH__(OSCaddress_In, Enabled_In, OSCaddress_In, Bangs_In, Impulses_In, TransitionTime_In, OSCaddress_In, OSCClient, OSCClient2, I, V);
+        }
+
+        static _VL_IO_OSC_.IO.OSC.OSCClient_C Send(_VL_IO_OSC_.IO.OSC.OSCClient_C OSCClient, string Address, int Index, Spread<float> Values, bool Send)
+        {
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<System.Single>(Values, 0f, Index, out var Value);
+            _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(_VL_IO_OSC_.IO.OSC.SerializationContext_C.CreateDefault(), Index, out var Context);
+            _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(Context, Value, out Context);
+            return OSCClient.Send(Address, Context, Send);
+        }
+
         public void Dispose()
         {
             try

@@ -11,7 +11,7 @@ namespace AlneRel.Tests
 {
     public class AudioManagerTests
     {
-        static string WriteSineWav(float frequency)
+        internal static string WriteSineWav(float frequency)
         {
             var path = Path.Combine(Path.GetTempPath(), $"alnerel-sine-{frequency}.wav");
             const int rate = 48000, frames = 48000;

@@ -191,7 +191,7 @@ namespace _CoreLibBasics_.Animation
             var elapsed = double.IsNaN(lastTime) ? 0 : now - lastTime;
             lastTime = now;
             onNewCycle = false;
-            if (!pause)
+            if (!pause && period > 0)
             {
                 phase += elapsed / period;
                 if (phase >= 1)

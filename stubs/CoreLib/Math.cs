@@ -67,7 +67,7 @@ namespace _CoreLibBasics_._2D.RectangleAnchor
 
     public static class _Operations_
     {
-        public static Anchor CreateDefault() => (Anchor)global::System.Enum.Parse(typeof(Anchor), "Center");
+        public static Anchor CreateDefault() => Anchor.TopLeft;
     }
 }
 

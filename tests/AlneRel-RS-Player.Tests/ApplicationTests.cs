@@ -60,10 +60,9 @@ namespace AlneRel.Tests
                     Frames(5);
                     Assert.Equal("localhost", app.OSCaddress);
 
-                    bar.__p_HE8pByuCyuHLhz1mMlmzqp.GetForm(out var form);     // volume slider up
-                    foreach (var handler in new[] { "OnMouseDown", "OnMouseUp" })
-                        typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                            .Invoke(form, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 404, 28, 0) });
+                    bar.__p_HE8pByuCyuHLhz1mMlmzqp.GetForm(out var form);
+                    bar.__p_CjIeDNQkKI3MJKY1G0Itx5.GetWidget(out var volume);
+                    ElementaInput.Click(form, volume);                             // volume slider up
                     Frames(20);
 
                     osc.Client.ReceiveTimeout = 500;

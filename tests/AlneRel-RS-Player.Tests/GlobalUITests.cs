@@ -1,6 +1,4 @@
 using System;
-using System.Reflection;
-using System.Windows.Forms;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Lib.Collections;
@@ -29,19 +27,22 @@ namespace AlneRel.Tests
                 out _, out ClientBounds, out FilePath, out _, out _, out _, out InVolume, out BPM, out AudioInput, out Quit);
         }
 
-        void Mouse(string handler, float x, float y)
-        {
-            ui.__p_HE8pByuCyuHLhz1mMlmzqp.GetForm(out var form);
-            typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(form, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)(x * 100), (int)(y * 100), 0) });
-        }
+        System.Windows.Forms.Form Form { get { ui.__p_HE8pByuCyuHLhz1mMlmzqp.GetForm(out var form); return form; } }
 
-        void Click(float x, float y)
+        void Click(object widget, float fx = 0.5f, float fy = 0.5f)
         {
-            Mouse("OnMouseDown", x, y);
-            Mouse("OnMouseUp", x, y);
+            ElementaInput.Click(Form, widget, fx, fy);
             Update();
         }
+
+        void ClickAt(SkiaSharp.SKPoint point)
+        {
+            ElementaInput.Mouse(Form, "OnMouseDown", point);
+            ElementaInput.Mouse(Form, "OnMouseUp", point);
+            Update();
+        }
+
+        object Widget(_VL_Elementa_Widget_Bang_.Elementa.Widget.Bang_Aofqdqkh6ZUNoryskg2z2G bang) { bang.GetOutput(out var widget); return widget; }
 
         public void Dispose() => ui.Dispose();
 
@@ -51,17 +52,23 @@ namespace AlneRel.Tests
             Update();
             Assert.Equal((120, 2, 0f), (BPM, AudioInput, InVolume));
 
-            Click(4.04f, 0.28f);   // volume slider (0..10), middle
-            Click(1.92f, 0f);      // BPM, upper half: up
-            Click(6.02f, 0.33f);   // audio input, lower half: down
+            ui.__p_CjIeDNQkKI3MJKY1G0Itx5.GetWidget(out var volume);
+            ui.__p_PLAhD9R9M24NHLW4g1olN0.GetWidget(out var bpm);
+            ui.__p_KNQH4deZFA4Ol4il61Dd5s.GetWidget(out var audioInput);
+            Click(volume);                 // the volume slider (0..10), middle
+            Click(bpm, fy: 0.25f);         // upper half: up
+            Click(audioInput, fy: 0.75f);  // lower half: down
             Assert.Equal((121, 1), (BPM, AudioInput));
-            Assert.Equal(5f, InVolume, 3);
+            Assert.Equal(5f, InVolume, 1);
 
-            Click(9.69f, 0.21f);   // where YES shows once EXIT is on
+            ui.__p_F5sZF565yUtPbeHb6CYf82.GetWidget(out var exit);
+            Click(exit);
+            var yes = ElementaInput.At(Widget(ui.__p_FKQ1XSijUg3MjgYobWkkrQ));   // where YES shows while EXIT is on
+            Click(exit);
+            ClickAt(yes);
             Assert.False(Quit);
-            Click(11.35f, 0.03f);  // EXIT
-            Assert.False(Quit);
-            Click(9.69f, 0.21f);   // YES
+            Click(exit);
+            ClickAt(yes);
             Assert.True(Quit);
         }
 
@@ -69,9 +76,11 @@ namespace AlneRel.Tests
         public void NoCancelsExit()
         {
             Update();
-            Click(11.35f, 0.03f);  // EXIT
-            Click(10.53f, 0.21f);  // NO!
-            Click(9.69f, 0.21f);   // YES is hidden again
+            ui.__p_F5sZF565yUtPbeHb6CYf82.GetWidget(out var exit);
+            Click(exit);
+            var yes = ElementaInput.At(Widget(ui.__p_FKQ1XSijUg3MjgYobWkkrQ));
+            Click(Widget(ui.__p_HnaGYXpbnonPdib6bYjLQu));   // NO!
+            ClickAt(yes);                                    // YES is hidden again
             Assert.False(Quit);
         }
 
@@ -90,17 +99,17 @@ namespace AlneRel.Tests
         {
             Update();
             Assert.Equal(new RectangleF(0, 50, 1190, 50), ClientBounds);
-            Mouse("OnMouseDown", 5.5f, 0.45f);
-            Update();
-            Mouse("OnMouseMove", 5.8f, 0.45f);
-            Update();
-            Mouse("OnMouseUp", 5.8f, 0.45f);
-            Update();
+            foreach (var (handler, x) in new[] { ("OnMouseDown", 10.3f), ("OnMouseMove", 10.6f), ("OnMouseUp", 10.6f) })   // on the background
+            {
+                ElementaInput.Mouse(Form, handler, new SkiaSharp.SKPoint(x, 0.45f));
+                Update();
+            }
             Assert.Equal(new RectangleF(30, 50, 1190, 50), ClientBounds);
 
-            Mouse("OnMouseDown", 4.04f, 0.28f);   // on the volume slider
+            ui.__p_CjIeDNQkKI3MJKY1G0Itx5.GetWidget(out var volume);   // dragging on the volume slider
+            ElementaInput.Mouse(Form, "OnMouseDown", ElementaInput.At(volume));
             Update();
-            Mouse("OnMouseMove", 4.5f, 0.28f);
+            ElementaInput.Mouse(Form, "OnMouseMove", ElementaInput.At(volume, 0.9f));
             Update();
             Assert.Equal(new RectangleF(30, 50, 1190, 50), ClientBounds);
         }

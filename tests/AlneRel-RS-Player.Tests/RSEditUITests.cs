@@ -1,8 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using SkiaSharp;
 using Stride.Core.Mathematics;
 using VL.Core;
 using VL.Lib.Collections;
@@ -42,14 +39,10 @@ namespace AlneRel.Tests
                 out _, out SelectedFilter, out _, out _, out _, out _, out _, out _, out ParametersOut, out ResetLfo);
         }
 
-        // Clicks at a fraction of a widget's bounds through the editor's window (1 unit = 100 pixels).
         void Click(object widget, float fx, float fy)
         {
-            var bounds = (SKRect)typeof(_VL_Elementa_Core_.Elementa.Core.IElementum).GetField("Bounds", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(widget);
             editor.__p_OLG5jWMOGzDNzTkAACYwbH.GetForm(out var form);
-            var args = new MouseEventArgs(MouseButtons.Left, 1, (int)((bounds.Left + fx * bounds.Width) * 100), (int)((bounds.Top + fy * bounds.Height) * 100), 0);
-            foreach (var handler in new[] { "OnMouseDown", "OnMouseUp" })
-                typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { args });
+            ElementaInput.Click(form, widget, fx, fy);
         }
 
         public void Dispose() => editor.Dispose();

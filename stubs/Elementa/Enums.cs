@@ -1,4 +1,4 @@
-// Stands in for Elementa's enums and its declaration-only global::Elementa.* types (plain stand-in: data types, no behaviour).
+// Stands in for Elementa's enums StyleProperties and Orientation (plain stand-in: data types, no behaviour).
 namespace Elementa
 {
     /// <summary>Style properties a rule can set; the first twelve come from the project, the Text_* ones carry the text setters' values.</summary>
@@ -31,33 +31,4 @@ namespace Elementa
         Horizontal,
         Vertical,
     }
-}
-
-// Declaration-only variants: the project only declares fields of these types (never calls them).
-namespace Elementa.Component
-{
-    public class Hoverable_C { }
-    public interface IComponent_I { }
-    public class LocalStyle_CatfYxNQOaOLU7bpCSwmdp { }
-    public class StyleRule_ABklNaEqNnrP3nDokg6gkL { }
-    public class StyleRule_Spectral_R { }
-}
-
-namespace Elementa.Component.Property
-{
-    public interface IPropertyEditor_I { }
-    public class SetStylePropertyValue_Enum_R<T> { }
-}
-
-namespace Elementa.Core
-{
-    public interface IElementum_I { }
-}
-
-namespace Elementa.Widget
-{
-    public class Slider_J9XGTLavRGIMGgTqGDlmn9 { }
-    public class TextLabel_VtxbXcll7OMOUBDdZ0XF57 { }
-    public class Toggle_JneaUEkydbXN7navQ8p2Xr { }
-    public class DropdownEnum_SjBQMzmsycfNpA9DQZnLQ1<T> { }
 }

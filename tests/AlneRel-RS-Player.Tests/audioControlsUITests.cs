@@ -54,17 +54,19 @@ namespace AlneRel.Tests
         }
 
         [Fact]
-        public void TheCueComesOutUnchangedAndAClickedSequencerStepComesOutInItsSlot()
+        public void TheCueComesOutUnchangedAndAClickedSequencerStepAndThresholdComeOutInTheirSlots()
         {
             var controls = audioControlsUI_IQvxvSyrK3DOGqmR25R81c.Create(NodeContext.CurrentRoot);
             var cue = MakeCue(0.4f, 1, 9, 31);
             AssertValues(cue, Frame(ref controls, true, cue, out var layer));
 
             ClickStep(layer, 3);
+            ElementaInput.Click(layer, controls.__cache_DIW6U5vdooJMH3nH6ZBr5f.Outputs.Item1, 0.25f); // the threshold slider, three quarters up
             var edited = Frame(ref controls, true, cue, out _);
 
             Assert.Equal(1f, edited[1][3]);
-            AssertValues(MakeCue(0.4f, 1, 3, 9, 31), edited);
+            Assert.Equal(0.75f, edited[0][4], 3);
+            AssertValues(MakeCue(edited[0][4], 1, 3, 9, 31), edited);
         }
 
         [Fact]

@@ -337,7 +337,13 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<float>>(savedAudioParams, __slot_VFo3zaCd9dYQKBS0EMAz33, 2, out var adsrParameters);
             global::_VL_Collections_.Collections.Spread._Operations_.SplitLast<float>(sequencerParameters, 0f, out var savedSteps, out var savedLengthValue);
             global::_CoreLibBasics_.Primitive.Float32._Operations_.Frac(savedLengthValue, out var savedLength, out var savedLengthFraction);
-            float liveTransitionTime = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>((global::System.Collections.Generic.IReadOnlyList<float>)filterParameters, 5);
+            float savedProcessMode = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>((global::System.Collections.Generic.IReadOnlyList<float>)filterParameters, 0);
+            float savedFreq = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>((global::System.Collections.Generic.IReadOnlyList<float>)filterParameters, 1);
+            float savedFreqSize = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>((global::System.Collections.Generic.IReadOnlyList<float>)filterParameters, 2);
+            float savedGain = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>((global::System.Collections.Generic.IReadOnlyList<float>)filterParameters, 3);
+            float savedThreshold = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>((global::System.Collections.Generic.IReadOnlyList<float>)filterParameters, 4);
+            float savedTransitionTime = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>((global::System.Collections.Generic.IReadOnlyList<float>)filterParameters, 5);
+            global::_CoreLibBasics_.Primitive.Float32._Operations_.Frac(savedProcessMode, out var savedMode, out var savedModeFraction);
 
             int stepCount = 8;
             global::_CoreLibBasics_._2D.Vector2._Operations_.Vector_Split(rowSize, out var rowWidth, out var rowHeight);
@@ -659,6 +665,77 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(Positions_In, __v_CbVXokbsPkBMIdEzHTFGHv, 167, out var envelopePosition);
             var envelopeSlider = __p_Ev9M5Fdhiy9NlkkuCAAdhD;
             envelopeSlider = envelopeSlider.SetPositionSize(envelopePosition, adsrSliderSize, __v_L9yu6naR8nsPYWyIoO4OKA).SetOrientation(__v_CIegKOebEi0NbJpSAq7xC2).SetValue(Adsrprocessed_In, true, false).GetWidget(out var envelopeElement);
+
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(Positions_In, __v_B2YlJbUnWzvNGnxuRHwNtI, 184, out var freqPosition);
+            var freqCache = __cache_GsxxYiaWNYOQaXVaJY4qQM ?? new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<float, float, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float, int>>(global::System.ValueTuple.Create(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f, 0));
+            var freqState = global::VL.AppServices.CompilationHelper.Restore<__T0HCs7DQ2RBNVLTPWSmjIV>(freqCache.State, nodeContext) ?? new __T0HCs7DQ2RBNVLTPWSmjIV() { __p_BppZdLHQbOtOVDzIP6pMXz = global::_VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9.Create(nodeContext.CreateSubContext("MTtjOpuO3MuOlklrsXPIR1", "GsxxYiaWNYOQaXVaJY4qQM")) };
+            if (nodeContext.IsImmutable)
+                freqState = new __T0HCs7DQ2RBNVLTPWSmjIV(freqState);
+            var freqComponentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(freqState.__pin_group_Component_In_BppZdLHQbOtOVDzIP6pMXz, 1);
+            freqComponentsBuilder.Add(__p_IdcdWmkKwJuP1xGF02gh9d);
+            freqState.__pin_group_Component_In_BppZdLHQbOtOVDzIP6pMXz = freqComponentsBuilder.Commit();
+            freqState.__p_BppZdLHQbOtOVDzIP6pMXz = freqState.__p_BppZdLHQbOtOVDzIP6pMXz.SetPositionSize(freqPosition, adsrSliderSize, __v_D36OoefaGYBLY4KfHUYCds).SetOrientation(__v_Eb5JQBJDcUgNOeILrwZFmt).SetMax(1023f).SetValue(savedFreq, forceValues, false).SetExternalComponents(freqState.__pin_group_Component_In_BppZdLHQbOtOVDzIP6pMXz).GetWidget(out var freqElement).GetValue(out var freqLiveDataFloat);
+            global::_CoreLibBasics_.Primitive.Float32._Operations_.Frac(freqLiveDataFloat, out var freqLiveData, out var freqFraction);
+            freqCache = freqCache.Update(global::System.ValueTuple.Create(savedFreq, savedFreqSize, __p_IdcdWmkKwJuP1xGF02gh9d), nodeContext.IsImmutable, false, freqState, global::System.ValueTuple.Create(freqElement, freqLiveDataFloat, freqLiveData));
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(Positions_In, __v_GH4nktUCZgSMZGkl5JQM7N, 185, out var freqSizePosition);
+            var freqSizeCache = __cache_ABarrbpds2DN5qSN8y1HpB ?? new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<float, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>(global::System.ValueTuple.Create(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
+            var freqSizeState = global::VL.AppServices.CompilationHelper.Restore<__T0HCs7DQ2RBNVLTPWSmjIV>(freqSizeCache.State, nodeContext) ?? new __T0HCs7DQ2RBNVLTPWSmjIV() { __p_BppZdLHQbOtOVDzIP6pMXz = global::_VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9.Create(nodeContext.CreateSubContext("MTtjOpuO3MuOlklrsXPIR1", "ABarrbpds2DN5qSN8y1HpB")) };
+            if (nodeContext.IsImmutable)
+                freqSizeState = new __T0HCs7DQ2RBNVLTPWSmjIV(freqSizeState);
+            var freqSizeComponentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(freqSizeState.__pin_group_Component_In_BppZdLHQbOtOVDzIP6pMXz, 1);
+            freqSizeComponentsBuilder.Add(__p_SZStxpqEagBNPOWBdPqevL);
+            freqSizeState.__pin_group_Component_In_BppZdLHQbOtOVDzIP6pMXz = freqSizeComponentsBuilder.Commit();
+            freqSizeState.__p_BppZdLHQbOtOVDzIP6pMXz = freqSizeState.__p_BppZdLHQbOtOVDzIP6pMXz.SetPositionSize(freqSizePosition, adsrSliderSize, __v_RcP4w1gbAf3PHYfhTh4WOO).SetOrientation(__v_TkUSyclhULMOf1DrYsWV9g).SetMin(1f).SetMax(1024f).SetValue(savedFreqSize, forceValues, false).SetExternalComponents(freqSizeState.__pin_group_Component_In_BppZdLHQbOtOVDzIP6pMXz).GetWidget(out var freqSizeElement).GetValue(out var freqSizeLiveDataFloat);
+            freqSizeCache = freqSizeCache.Update(global::System.ValueTuple.Create(savedFreqSize, __p_SZStxpqEagBNPOWBdPqevL), nodeContext.IsImmutable, false, freqSizeState, global::System.ValueTuple.Create(freqSizeElement, freqSizeLiveDataFloat));
+            global::_CoreLibBasics_.Primitive.Float32._Operations_.Frac(freqSizeLiveDataFloat, out var freqSizeLiveData, out var freqSizeFraction);
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(Positions_In, __v_EuJEsv7PYbENFFC5QMx0TC, 186, out var gainPosition);
+            var gainCache = __cache_LVkMunovAffPxGnB22Y8Yn ?? new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<float, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>(global::System.ValueTuple.Create(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
+            var gainState = global::VL.AppServices.CompilationHelper.Restore<__T0HCs7DQ2RBNVLTPWSmjIV>(gainCache.State, nodeContext) ?? new __T0HCs7DQ2RBNVLTPWSmjIV() { __p_BppZdLHQbOtOVDzIP6pMXz = global::_VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9.Create(nodeContext.CreateSubContext("MTtjOpuO3MuOlklrsXPIR1", "LVkMunovAffPxGnB22Y8Yn")) };
+            if (nodeContext.IsImmutable)
+                gainState = new __T0HCs7DQ2RBNVLTPWSmjIV(gainState);
+            var gainComponentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(gainState.__pin_group_Component_In_BppZdLHQbOtOVDzIP6pMXz, 1);
+            gainComponentsBuilder.Add(__p_MLUgdXw3yYIMt6oTmdn6CU);
+            gainState.__pin_group_Component_In_BppZdLHQbOtOVDzIP6pMXz = gainComponentsBuilder.Commit();
+            gainState.__p_BppZdLHQbOtOVDzIP6pMXz = gainState.__p_BppZdLHQbOtOVDzIP6pMXz.SetPositionSize(gainPosition, adsrSliderSize, __v_Hp4T9gvoYrQNKxDjZakBve).SetOrientation(__v_M3dD2qCl8v5Ol8VYZMZvx7).SetMax(10f).SetValue(savedGain, forceValues, false).SetExternalComponents(gainState.__pin_group_Component_In_BppZdLHQbOtOVDzIP6pMXz).GetWidget(out var gainElement).GetValue(out var gainLiveData);
+            gainCache = gainCache.Update(global::System.ValueTuple.Create(savedGain, __p_MLUgdXw3yYIMt6oTmdn6CU), nodeContext.IsImmutable, false, gainState, global::System.ValueTuple.Create(gainElement, gainLiveData));
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(Positions_In, __v_PDFvC4unES4NV6boSMgXP1, 187, out var thresholdPosition);
+            var thresholdCache = __cache_DIW6U5vdooJMH3nH6ZBr5f ?? new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<float, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>(global::System.ValueTuple.Create(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
+            var thresholdState = global::VL.AppServices.CompilationHelper.Restore<__T0HCs7DQ2RBNVLTPWSmjIV>(thresholdCache.State, nodeContext) ?? new __T0HCs7DQ2RBNVLTPWSmjIV() { __p_BppZdLHQbOtOVDzIP6pMXz = global::_VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9.Create(nodeContext.CreateSubContext("MTtjOpuO3MuOlklrsXPIR1", "DIW6U5vdooJMH3nH6ZBr5f")) };
+            if (nodeContext.IsImmutable)
+                thresholdState = new __T0HCs7DQ2RBNVLTPWSmjIV(thresholdState);
+            var thresholdComponentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(thresholdState.__pin_group_Component_In_BppZdLHQbOtOVDzIP6pMXz, 1);
+            thresholdComponentsBuilder.Add(__p_Bhm0XI4tHqkPdcu1NJUVBT);
+            thresholdState.__pin_group_Component_In_BppZdLHQbOtOVDzIP6pMXz = thresholdComponentsBuilder.Commit();
+            thresholdState.__p_BppZdLHQbOtOVDzIP6pMXz = thresholdState.__p_BppZdLHQbOtOVDzIP6pMXz.SetPositionSize(thresholdPosition, adsrSliderSize, __v_T4ox4vfL0VsPrZIw7qSWKw).SetOrientation(__v_M4BI15s4OlANQoiwCGF3Zu).SetValue(savedThreshold, forceValues, false).SetExternalComponents(thresholdState.__pin_group_Component_In_BppZdLHQbOtOVDzIP6pMXz).GetWidget(out var thresholdElement).GetValue(out var tresholdLiveData);
+            thresholdCache = thresholdCache.Update(global::System.ValueTuple.Create(savedThreshold, __p_Bhm0XI4tHqkPdcu1NJUVBT), nodeContext.IsImmutable, false, thresholdState, global::System.ValueTuple.Create(thresholdElement, tresholdLiveData));
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(Positions_In, __v_AIXswL3yOOvLYjYgQHjFvh, 200, out var modePosition);
+            var modeCache = __cache_RjAGl5axcGwPrajpZGIGMJ ?? new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<int, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, int>>(global::System.ValueTuple.Create(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0));
+            var modeState = global::VL.AppServices.CompilationHelper.Restore<__RjAGl5axcGwPrajpZGIGMJ>(modeCache.State, nodeContext) ?? new __RjAGl5axcGwPrajpZGIGMJ() { __p_RjAGl5axcGwPrajpZGIGMJ = global::_VL_Elementa_Widget_RadioGroup_.Elementa.Widget.RadioGroup_F4ctQCxH92sMOCxoqvqGJs.Create(nodeContext.CreateSubContext("MTtjOpuO3MuOlklrsXPIR1", "RjAGl5axcGwPrajpZGIGMJ")) };
+            if (nodeContext.IsImmutable)
+                modeState = new __RjAGl5axcGwPrajpZGIGMJ(modeState);
+            var modeComponentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(modeState.__pin_group_Component_In_RjAGl5axcGwPrajpZGIGMJ, 1);
+            modeComponentsBuilder.Add(__p_OW0dM1h0iBrQDQyisYp6hH);
+            modeState.__pin_group_Component_In_RjAGl5axcGwPrajpZGIGMJ = modeComponentsBuilder.Commit();
+            global::_VL_Collections_.Collections.Spread._Operations_.Count<string>(__slot_IQgNkAh59GSPEDDlnqRmS5, out var modeCount);
+            modeState.__p_RjAGl5axcGwPrajpZGIGMJ = modeState.__p_RjAGl5axcGwPrajpZGIGMJ.SetPositionSize(modePosition, quartersize_In * __slot_Vs9AgD3Kl5pPzJ36aULF9x, __v_Gek04A7M7McNvqSxcmuh0O).SetElementCount(modeCount).SetLabels(__slot_IQgNkAh59GSPEDDlnqRmS5).SetValue(savedMode, forceValues, false).SetExternalComponents(modeState.__pin_group_Component_In_RjAGl5axcGwPrajpZGIGMJ).GetWidget(out var modeElement).GetValue(out var processModeData);
+            modeCache = modeCache.Update(global::System.ValueTuple.Create(savedMode, __p_OW0dM1h0iBrQDQyisYp6hH), nodeContext.IsImmutable, false, modeState, global::System.ValueTuple.Create(modeElement, processModeData));
+            var transitionTimeStyle = __p_LH8pzgkibm2QQnhn9guMbg;
+            var transitionTimeStyleRulesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Component_Style_.Elementa.Component.StyleRule_Spectral_R>(__pin_group_Style_Rule_In_LH8pzgkibm2QQnhn9guMbg, 1);
+            transitionTimeStyleRulesBuilder.Add(txtStylerule_In);
+            var transitionTimeStyleRules = transitionTimeStyleRulesBuilder.Commit();
+            transitionTimeStyle = transitionTimeStyle.SetStyleRules(transitionTimeStyleRules).GetComponent(out var transitionTimeStyleComponent);
+            global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(Positions_In, __v_LEORLj8N3JGLAeQZYAet9t, 216, out var transitionTimePosition);
+            var transitionTimeCache = __cache_NkACgsOKJdVMCXv4c58dUU ?? new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<float, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C, global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, float>>(global::System.ValueTuple.Create(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), 0f));
+            var transitionTimeState = global::VL.AppServices.CompilationHelper.Restore<__T0HCs7DQ2RBNVLTPWSmjIV>(transitionTimeCache.State, nodeContext) ?? new __T0HCs7DQ2RBNVLTPWSmjIV() { __p_BppZdLHQbOtOVDzIP6pMXz = global::_VL_Elementa_Widget_Slider_.Elementa.Widget.Slider_J9XGTLavRGIMGgTqGDlmn9.Create(nodeContext.CreateSubContext("MTtjOpuO3MuOlklrsXPIR1", "NkACgsOKJdVMCXv4c58dUU")) };
+            if (nodeContext.IsImmutable)
+                transitionTimeState = new __T0HCs7DQ2RBNVLTPWSmjIV(transitionTimeState);
+            var transitionTimeComponentsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Component.IComponent_I>(transitionTimeState.__pin_group_Component_In_BppZdLHQbOtOVDzIP6pMXz, 2);
+            transitionTimeComponentsBuilder.Add(transitionTimeStyleComponent);
+            transitionTimeComponentsBuilder.Add(__p_AyKUMlB4C34McJeHxcATlk);
+            transitionTimeState.__pin_group_Component_In_BppZdLHQbOtOVDzIP6pMXz = transitionTimeComponentsBuilder.Commit();
+            transitionTimeState.__p_BppZdLHQbOtOVDzIP6pMXz = transitionTimeState.__p_BppZdLHQbOtOVDzIP6pMXz.SetPositionSize(transitionTimePosition, quartersize_In * __v_IYXhoglAMZ2MVqTNB0kPw0, __v_D1egvyx2wCnNlt0ZV4j0nf).SetMax(__slot_CpYQlRWcnU4NEizLgq0AUT).SetValue(savedTransitionTime, forceValues, false).SetExternalComponents(transitionTimeState.__pin_group_Component_In_BppZdLHQbOtOVDzIP6pMXz).GetWidget(out var transitionTimeElement).GetValue(out var liveTransitionTime);
+            transitionTimeCache = transitionTimeCache.Update(global::System.ValueTuple.Create(savedTransitionTime, __p_AyKUMlB4C34McJeHxcATlk, transitionTimeStyleComponent), nodeContext.IsImmutable, false, transitionTimeState, global::System.ValueTuple.Create(transitionTimeElement, liveTransitionTime));
+
             var lfo = __p_IIhkN9QNEIILfnPruGDsxF;
             if (ClockPosition_In)
             {
@@ -701,19 +778,36 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
             adsrLabelGroup = adsrLabelGroup.SetInput(adsrLabelElements).GetElementum(out var adsrLabelGroupElement);
             var curveGroup = __p_GFemTbfLmXkQdDp2DNuGNN;
             curveGroup = curveGroup.SetInput(curveElements).GetElementum(out var curveGroupElement);
-            var outputInputsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>(__pin_group_Input_In_LYd5Pc2xl6XQbrgNamEjOj, 6);
+            var outputInputsBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I>(__pin_group_Input_In_LYd5Pc2xl6XQbrgNamEjOj, 12);
             outputInputsBuilder.Add(sequencerElement);
             outputInputsBuilder.Add(adsrGroupElement);
             outputInputsBuilder.Add(adsrLabelGroupElement);
             outputInputsBuilder.Add(curveGroupElement);
             outputInputsBuilder.Add(envelopeElement);
             outputInputsBuilder.Add(transitionElement);
+            outputInputsBuilder.Add(freqElement);
+            outputInputsBuilder.Add(freqSizeElement);
+            outputInputsBuilder.Add(gainElement);
+            outputInputsBuilder.Add(thresholdElement);
+            outputInputsBuilder.Add(modeElement);
+            outputInputsBuilder.Add(transitionTimeElement);
             var outputInputs = outputInputsBuilder.Commit();
             var outputGroup = __p_OPJ42dWilaxPRRvkP2324u;
             outputGroup = outputGroup.SetInput(outputInputs).GetElementum(out var outputElement);
 
+            global::_CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(processModeData, out var processModeValue);
+            global::_CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(freqLiveData, out var freqValue);
+            global::_CoreLibBasics_.Primitive.Integer32._Operations_.ToFloat32(freqSizeLiveData, out var freqSizeValue);
+            var filterBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<float>(__pin_group_Input_In_JlzLFGdi1PXP6rRfoflgjd, 6);
+            filterBuilder.Add(processModeValue);
+            filterBuilder.Add(freqValue);
+            filterBuilder.Add(freqSizeValue);
+            filterBuilder.Add(gainLiveData);
+            filterBuilder.Add(tresholdLiveData);
+            filterBuilder.Add(liveTransitionTime);
+            var filterLiveData = filterBuilder.Commit();
             var valuesBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<Spread<float>>(__pin_group_Input_In_T3LilMN3bQcQUu8KbfBeI5, 3);
-            valuesBuilder.Add(filterParameters);
+            valuesBuilder.Add(filterLiveData);
             valuesBuilder.Add(editedSequencer);
             valuesBuilder.Add(adsrLiveData);
             var values = valuesBuilder.Commit();
@@ -780,6 +874,21 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
             result.__cp_Rz25PMGHId8Ll2YDXnjnvy = curves;
             result.Curves = curves;
             result.__p_Ev9M5Fdhiy9NlkkuCAAdhD = envelopeSlider;
+            result.__cache_GsxxYiaWNYOQaXVaJY4qQM = freqCache;
+            result.FreqLiveDataFloat = freqLiveDataFloat;
+            result.FreqLiveData = freqLiveData;
+            result.__cache_ABarrbpds2DN5qSN8y1HpB = freqSizeCache;
+            result.FreqSizeLiveDataFloat = freqSizeLiveDataFloat;
+            result.FreqSizeLiveData = freqSizeLiveData;
+            result.__cache_LVkMunovAffPxGnB22Y8Yn = gainCache;
+            result.GainLiveData = gainLiveData;
+            result.__cache_DIW6U5vdooJMH3nH6ZBr5f = thresholdCache;
+            result.TresholdLiveData = tresholdLiveData;
+            result.__cache_RjAGl5axcGwPrajpZGIGMJ = modeCache;
+            result.ProcessModeData = processModeData;
+            result.__p_LH8pzgkibm2QQnhn9guMbg = transitionTimeStyle;
+            result.__pin_group_Style_Rule_In_LH8pzgkibm2QQnhn9guMbg = transitionTimeStyleRules;
+            result.__cache_NkACgsOKJdVMCXv4c58dUU = transitionTimeCache;
             result.LiveTransitionTime = liveTransitionTime;
             result.__p_IIhkN9QNEIILfnPruGDsxF = lfo;
             result.__p_V1T4gPyvKJoMMo4KN1LM31 = transitionStyle;
@@ -797,6 +906,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
             result.__p_GFemTbfLmXkQdDp2DNuGNN = curveGroup;
             result.__pin_group_Input_In_LYd5Pc2xl6XQbrgNamEjOj = outputInputs;
             result.__p_OPJ42dWilaxPRRvkP2324u = outputGroup;
+            result.__pin_group_Input_In_JlzLFGdi1PXP6rRfoflgjd = filterLiveData;
             result.__pin_group_Input_In_T3LilMN3bQcQUu8KbfBeI5 = values;
             return result;
         }

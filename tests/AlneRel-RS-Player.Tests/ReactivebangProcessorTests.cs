@@ -103,6 +103,20 @@ namespace AlneRel.Tests
         }
 
         [Fact]
+        public void AMidiCueBangsOnTheNoteOnNotWhileTheNoteIsHeld()
+        {
+            var processor = Create();
+            var cues = new[] { MakeCue(Midi, new[] { 0f, 0, 1, 1, 0, 0 }) };
+            var held = new[] { true };
+
+            var bangs = Enumerable.Range(0, 4).Select(_ => Update(ref processor, cues, Fft(), midiBangs: held).Bangs[0]);
+
+            Assert.Equal(new[] { 1f, 0f, 0f, 0f }, bangs);
+            Update(ref processor, cues, Fft(), midiBangs: new[] { false });
+            Assert.Equal(1f, Update(ref processor, cues, Fft(), midiBangs: held).Bangs[0]);
+        }
+
+        [Fact]
         public void MultiInCueComparesTheLevelOfItsChannelAndReportsChannelMeterAndTransitionTime()
         {
             var processor = Create();

@@ -1,4 +1,4 @@
-// Stands in for VL.Audio's FFT and Meter nodes (small replacement, real work): windowed FFT magnitude over the last N samples, dB-normalised to about 0..1; RMS and peak of the latest block.
+// Stands in for VL.Audio's FFT and Meter nodes (small replacement, real work): windowed FFT amplitude over the last N samples on its callers' scale (a full-scale sine gives the range, 10); RMS and peak of the latest block.
 using System;
 using System.Collections.Generic;
 using VL.Audio;
@@ -21,10 +21,11 @@ namespace _VL_Audio_.Audio.Analysis
         public static FFT_BeqQjRlr5kVOJ0N5Txrqtn CreateDefault() => new FFT_BeqQjRlr5kVOJ0N5Txrqtn();
 
         /// <summary>
-        /// N = binCount samples; out[n] (n &lt; N/2) = clamp(10*log10(m_n^2) / dbRange + 1, 0, 1), where m_n = 2|X_n| / sum(window)
-        /// (a full-scale sine on bin n gives m_n = 1, i.e. 1.0); each new block blends out = smoothing*previous + (1-smoothing)*new.
+        /// N = binCount samples; out[n] (n &lt; N/2) = range * m_n, where m_n = 2|X_n| / sum(window): a full-scale sine on bin n gives
+        /// m_n = 1, i.e. the range (10, the scale DrawSpectro draws and the thresholds 0.1..10 compare with); each new block blends
+        /// out = smoothing*previous + (1-smoothing)*new.
         /// </summary>
-        public FFT_BeqQjRlr5kVOJ0N5Txrqtn Update(AudioSignal input, FFTBinCountEnum binCount, WindowFunction windowFunction, float smoothing, float dbRange, out IReadOnlyList<float> result)
+        public FFT_BeqQjRlr5kVOJ0N5Txrqtn Update(AudioSignal input, FFTBinCountEnum binCount, WindowFunction windowFunction, float smoothing, float range, out IReadOnlyList<float> result)
         {
             int n = BinCount(binCount);
             bool resized = n != history.Length;
@@ -44,7 +45,7 @@ namespace _VL_Audio_.Audio.Analysis
             {
                 seenStamp = input.Stamp;
                 Append(input.Block);
-                Compute(smoothing, dbRange);
+                Compute(smoothing, range);
             }
             result = spectrum;
             return this;
@@ -91,7 +92,7 @@ namespace _VL_Audio_.Audio.Analysis
             }
         }
 
-        void Compute(float smoothing, float dbRange)
+        void Compute(float smoothing, float range)
         {
             int n = history.Length;
             var re = new double[n];
@@ -100,15 +101,12 @@ namespace _VL_Audio_.Audio.Analysis
                 re[i] = history[i] * windowTable[i];
             Transform(re, im);
 
-            double range = dbRange > 1e-3f ? dbRange : 1e-3;
             double s = Math.Max(0, Math.Min(0.999, (double)smoothing));
             if (double.IsNaN(s)) s = 0;
             var next = new float[n / 2];
             for (int k = 0; k < next.Length; k++)
             {
-                double m = 2 * Math.Sqrt(re[k] * re[k] + im[k] * im[k]) / windowSum;
-                double db = 10 * Math.Log10(Math.Max(m * m, 1e-30));
-                double v = Math.Max(0, Math.Min(1, db / range + 1));
+                double v = range * 2 * Math.Sqrt(re[k] * re[k] + im[k] * im[k]) / windowSum;
                 next[k] = (float)(s * smoothed[k] + (1 - s) * v);
             }
             smoothed = next;

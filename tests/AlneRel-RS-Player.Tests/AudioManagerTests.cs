@@ -50,6 +50,7 @@ namespace AlneRel.Tests
                 var (frequencies, fft, meter) = Run(AudioManager_CY44HfANF85Pq53KFV0EBP.Create(NodeContext.CurrentRoot), 1f, 0);
                 var peak = Enumerable.Range(0, fft.Count).OrderByDescending(i => fft[i]).First();
                 Assert.InRange(frequencies[peak], 2970f, 3030f);
+                Assert.InRange(fft[peak], 8.5f, 10f);                      // 30000 of 32767: a full-scale sine gives 10, the top of the thresholds
                 Assert.True(meter > 0.1f);
 
                 var silent = Run(AudioManager_CY44HfANF85Pq53KFV0EBP.Create(NodeContext.CurrentRoot), 0f, 0);

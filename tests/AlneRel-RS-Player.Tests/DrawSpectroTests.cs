@@ -31,11 +31,11 @@ namespace AlneRel.Tests
             Assert.False(Frame(ref spectro, Fft(0.05f), out var quietLayer));
             var quiet = DrawingTests.Render(quietLayer).Pixels.Count(p => p.Red + p.Green + p.Blue > 60);
 
-            Assert.True(Frame(ref spectro, Fft(0.9f), out var loudLayer));
+            Assert.True(Frame(ref spectro, Fft(9f), out var loudLayer));
             var loud = DrawingTests.Render(loudLayer).Pixels.Count(p => p.Red + p.Green + p.Blue > 60);
             Assert.True(loud > quiet, $"{loud} <= {quiet}");
 
-            Assert.False(Frame(ref spectro, Fft(0.9f), out _));
+            Assert.False(Frame(ref spectro, Fft(9f), out _));
         }
     }
 }

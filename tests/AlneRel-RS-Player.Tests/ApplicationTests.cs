@@ -71,11 +71,17 @@ namespace AlneRel.Tests
                         m => System.Text.Encoding.ASCII.GetString(m).StartsWith("/A4TCBang") && m.Skip(m.Length - 8).SequenceEqual(new byte[] { 0, 0, 0, 0, 0x3f, 0x80, 0, 0 }));
                     Assert.Contains("MIDI OUT [Virtual Out] cmd=0x90 ch=2 data1=60", log.ToString());
 
-                    bar.NewProjectName = "saved-show";                              // a new project, saved by the bar's toggle
-                    bar.createProject = true;
-                    Frames(1);
-                    bar.createProject = false;
-                    Frames(3);
+                    app.__p_L7Gm2ZyQ0pXkVfRt5sNwHd.__p_OLG5jWMOGzDNzTkAACYwbH.GetForm(out var editor);
+                    ElementaInput.Click(editor, app.__p_L7Gm2ZyQ0pXkVfRt5sNwHd.__p_TNLdqBsc28tLqzMSEBFTMC.__cache_DIW6U5vdooJMH3nH6ZBr5f.Outputs.Item1, fy: 0.25f); // threshold slider, three quarters up
+                    Frames(2);
+
+                    bar.__p_OyBmbJ4cnMTPI2AyP9rZxe.GetWidget(out var name);        // a new project: its name typed in the bar, then SAVE AS
+                    ElementaInput.Click(form, name);
+                    foreach (var c in "saved-show\r")
+                        typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new KeyPressEventArgs(c) });
+                    bar.__p_K2tnuYQgFXVOm5j7LPnu3H.GetOutput(out var saveAs);
+                    ElementaInput.Click(form, saveAs);
+                    Frames(4);
                 }
                 finally
                 {
@@ -89,6 +95,7 @@ namespace AlneRel.Tests
             Assert.Equal(120, saved.Item1[0]);
             Assert.Equal("localhost", saved.Item2);
             Assert.Equal(126f, saved.Item3.Single().Item2[0][1]);
+            Assert.InRange(saved.Item3.Single().Item2[0][4], 0.7f, 0.8f);
         }
     }
 }

@@ -316,8 +316,8 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
             var nodeContext = base.__GetContext__();
             var rowPosition1 = __slot_DCOV2IjkX1HO725XZF8JzF;
             var rowPosition2 = __slot_UrdsOeA35FsMGyg3acbEM8;
-            var rowPosition3 = __slot_TGerBUCh8McQGAuruh3or7;
-            var rowPosition4 = __slot_I7xB5uCuiInQE8zPWhXyIf;
+            var rowPosition3 = new Vector2(__slot_TGerBUCh8McQGAuruh3or7.X, rowPosition1.Y + quartersize_In.Y);
+            var rowPosition4 = new Vector2(__slot_I7xB5uCuiInQE8zPWhXyIf.X, rowPosition2.Y + quartersize_In.Y);
             var rowSize = __slot_Snf55jOu1K7QXM8qmiFFaw;
             var lengthLabels = __slot_DtIfVQyImtsOlsAcvjLHLE;
             var adsrCount = __slot_GCkWw1FOkSbLyIUv7mJp8V;
@@ -409,7 +409,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                     toggle1ComponentsBuilder.Add(style1Component);
                     toggle1ComponentsBuilder.Add(iteration.__p_LcmkBjG00T8OrzxoL8yVcS);
                     step1State.__pin_group_Component_In_PkEXYM8W9eDNTyFYWq02ve = toggle1ComponentsBuilder.Commit();
-                    step1State.__p_PkEXYM8W9eDNTyFYWq02ve = step1State.__p_PkEXYM8W9eDNTyFYWq02ve.SetPositionSize(position1, stepSize, __v_RPRHen6WN5uMWtAWH7HVY2).SetValue(savedStep1, forceValues, false).SetExternalComponents(step1State.__pin_group_Component_In_PkEXYM8W9eDNTyFYWq02ve).GetWidget(out var step1Element).GetValue(out var step1);
+                    step1State.__p_PkEXYM8W9eDNTyFYWq02ve = step1State.__p_PkEXYM8W9eDNTyFYWq02ve.SetPositionSize(position1 - stepCenter, stepSize, __v_RPRHen6WN5uMWtAWH7HVY2).SetValue(savedStep1, forceValues, false).SetExternalComponents(step1State.__pin_group_Component_In_PkEXYM8W9eDNTyFYWq02ve).GetWidget(out var step1Element).GetValue(out var step1);
                     step1Cache = step1Cache.Update(global::System.ValueTuple.Create(savedStep1, iteration.__p_LcmkBjG00T8OrzxoL8yVcS), nodeContext.IsImmutable, false, step1State, global::System.ValueTuple.Create(step1Element, step1));
 
                     var position2 = rowPosition2 + stepOffset + stepCenter;
@@ -424,7 +424,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                     toggle2ComponentsBuilder.Add(style2Component);
                     toggle2ComponentsBuilder.Add(iteration.__p_NTPcq4OSFmwMg4rT3865eJ);
                     step2State.__pin_group_Component_In_Ji4cQDrwlxDOC3zZ3myxWk = toggle2ComponentsBuilder.Commit();
-                    step2State.__p_Ji4cQDrwlxDOC3zZ3myxWk = step2State.__p_Ji4cQDrwlxDOC3zZ3myxWk.SetPositionSize(position2, stepSize, __v_CF9aVWynqhyQP3fquR3Lgf).SetValue(savedStep2, forceValues, false).SetExternalComponents(step2State.__pin_group_Component_In_Ji4cQDrwlxDOC3zZ3myxWk).GetWidget(out var step2Element).GetValue(out var step2);
+                    step2State.__p_Ji4cQDrwlxDOC3zZ3myxWk = step2State.__p_Ji4cQDrwlxDOC3zZ3myxWk.SetPositionSize(position2 - stepCenter, stepSize, __v_CF9aVWynqhyQP3fquR3Lgf).SetValue(savedStep2, forceValues, false).SetExternalComponents(step2State.__pin_group_Component_In_Ji4cQDrwlxDOC3zZ3myxWk).GetWidget(out var step2Element).GetValue(out var step2);
                     step2Cache = step2Cache.Update(global::System.ValueTuple.Create(savedStep2, iteration.__p_NTPcq4OSFmwMg4rT3865eJ), nodeContext.IsImmutable, false, step2State, global::System.ValueTuple.Create(step2Element, step2));
 
                     var position3 = rowPosition3 + stepOffset + stepCenter;
@@ -439,7 +439,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                     toggle3ComponentsBuilder.Add(style3Component);
                     toggle3ComponentsBuilder.Add(iteration.__p_OAZqTnkFa5XLsT6wU0Z0FN);
                     step3State.__pin_group_Component_In_JaM5S8OdvEZNX7YJYWlcf6 = toggle3ComponentsBuilder.Commit();
-                    step3State.__p_JaM5S8OdvEZNX7YJYWlcf6 = step3State.__p_JaM5S8OdvEZNX7YJYWlcf6.SetPositionSize(position3, stepSize, __v_AGovO8LGAeGOzzzuf11gtn).SetValue(savedStep3, forceValues, false).SetExternalComponents(step3State.__pin_group_Component_In_JaM5S8OdvEZNX7YJYWlcf6).GetWidget(out var step3Element).GetValue(out var step3);
+                    step3State.__p_JaM5S8OdvEZNX7YJYWlcf6 = step3State.__p_JaM5S8OdvEZNX7YJYWlcf6.SetPositionSize(position3 - stepCenter, stepSize, __v_AGovO8LGAeGOzzzuf11gtn).SetValue(savedStep3, forceValues, false).SetExternalComponents(step3State.__pin_group_Component_In_JaM5S8OdvEZNX7YJYWlcf6).GetWidget(out var step3Element).GetValue(out var step3);
                     step3Cache = step3Cache.Update(global::System.ValueTuple.Create(savedStep3, iteration.__p_OAZqTnkFa5XLsT6wU0Z0FN), nodeContext.IsImmutable, false, step3State, global::System.ValueTuple.Create(step3Element, step3));
 
                     var position4 = rowPosition4 + stepOffset + stepCenter;
@@ -454,7 +454,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                     toggle4ComponentsBuilder.Add(style4Component);
                     toggle4ComponentsBuilder.Add(iteration.__p_Tz5KMqZO08PNT4zAT3gos2);
                     step4State.__pin_group_Component_In_MrSZMFaZbuEM1boZHjlreg = toggle4ComponentsBuilder.Commit();
-                    step4State.__p_MrSZMFaZbuEM1boZHjlreg = step4State.__p_MrSZMFaZbuEM1boZHjlreg.SetPositionSize(position4, stepSize, __v_ASPpcR20CdhP1N7LXjgIBV).SetValue(savedStep4, forceValues, false).SetExternalComponents(step4State.__pin_group_Component_In_MrSZMFaZbuEM1boZHjlreg).GetWidget(out var step4Element).GetValue(out var step4);
+                    step4State.__p_MrSZMFaZbuEM1boZHjlreg = step4State.__p_MrSZMFaZbuEM1boZHjlreg.SetPositionSize(position4 - stepCenter, stepSize, __v_ASPpcR20CdhP1N7LXjgIBV).SetValue(savedStep4, forceValues, false).SetExternalComponents(step4State.__pin_group_Component_In_MrSZMFaZbuEM1boZHjlreg).GetWidget(out var step4Element).GetValue(out var step4);
                     step4Cache = step4Cache.Update(global::System.ValueTuple.Create(savedStep4, iteration.__p_Tz5KMqZO08PNT4zAT3gos2), nodeContext.IsImmutable, false, step4State, global::System.ValueTuple.Create(step4Element, step4));
 
                     iteration.__pin_group_Style_Rule_In_BzocM7jDWyhMdAOpdyiHfe = styleRules;

@@ -290,12 +290,10 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
 
             int outCellIndex = 240;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(Positions_In, __v_NzoNQqGkIPDO1acVL5ux66, outCellIndex, out var outCell);
-            _CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(quartersize_In, __v_FeQEyM3qGIZNutDGiPVVU0, out var outShift);
-            _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outCell, outShift, out var outOrigin);
+            var outOrigin = outCell;
             int inCellIndex = 272;
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(Positions_In, __v_F1Tpf2bLsb4QWt9NBFw9Cd, inCellIndex, out var inCell);
-            _CoreLibBasics_._2D.Vector2._Operations_.OperatorDivide(quartersize_In, __v_KhcvoPIReZxPmisoGKRTVy, out var inShift);
-            _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(inCell, inShift, out var inOrigin);
+            var inOrigin = inCell;
 
             var savedValuesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(__cp_IibM0DIEBNgNm29NFnm0U9, 16);
             Spread<int> savedValues;
@@ -360,8 +358,8 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                     labelState.__p_MfTGiWxi4K9QQSQyUAeIIt = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MTtjOpuO3MuOlklrsXPIR1", "MfTGiWxi4K9QQSQyUAeIIt"));
                 }
 
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outCell, __slot_EjM3VcZr1IFM30a51Evuy6, out var titlePosition);
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorMultiply(quartersize_In, __v_HEBYLVLIWvFP5CmSdIc5wT, out var titleSize);
+                var titlePosition = outCell - new Vector2(0f, quartersize_In.Y);
+                var titleSize = __slot_TttZz4VejImLpYR4FSgKFL;
                 var title = labelState.__p_F7htbKaf0LtQQpI9YqA7Mp.SetPositionSize(titlePosition, titleSize, __v_OArUWmM3DOJNmuCWbzDxqm).SetTextAttributes("MIDI", false);
                 var titleRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(labelState.__pin_group_Style_Rule_In_Dc44z0qrXOAMmn9Pg1Q7Dz, 1);
                 titleRulesBuilder.Add(txtStylerule_In);
@@ -436,7 +434,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                 var inLabelComponents = inLabelComponentsBuilder.Commit();
                 inLabel = inLabel.SetExternalComponents(inLabelComponents).GetWidget(out var inLabelElement);
 
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outCell, __slot_UuVKLK3ebgUOwrg2pxcBhE, out var inChannelLabelPosition);
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(inCell, __slot_US9DXFt1R6wNLVWj6z3yKA, out var inChannelLabelPosition);
                 var inChannelLabel = labelState.__p_VmpLvIqGPq2LsDvAYUB7DV.SetPositionSize(inChannelLabelPosition, __slot_UGwultxedprPKb0qZGPfyI, __v_LOR9oqDYhZHMBf3gZDWGwC).SetTextAttributes("CHANNEL", false);
                 var inChannelLabelRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(labelState.__pin_group_Style_Rule_In_QjDpdQ56fmWN3BPs4JstFG, 2);
                 inChannelLabelRulesBuilder.Add(txtStylerule_In);
@@ -448,7 +446,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                 var inChannelLabelComponents = inChannelLabelComponentsBuilder.Commit();
                 inChannelLabel = inChannelLabel.SetExternalComponents(inChannelLabelComponents).GetWidget(out var inChannelLabelElement);
 
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outCell, __slot_Nr72wGYciYWP1AzxJLCfNB, out var inNoteLabelPosition);
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(inCell, __slot_QajD5KD5WALPQKmTro5SrD, out var inNoteLabelPosition);
                 var inNoteLabel = labelState.__p_LqK143ESB5qM5Qp8apu687.SetPositionSize(inNoteLabelPosition, __slot_ODHsnSpoAvYMygAkR0LADJ, __v_PYGB8bkn2mPNDrVmaF7TE0).SetTextAttributes("NOTE", false);
                 var inNoteLabelRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(labelState.__pin_group_Style_Rule_In_Db8qQUbJUU6NiA136GU6gh, 2);
                 inNoteLabelRulesBuilder.Add(txtStylerule_In);
@@ -460,7 +458,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                 var inNoteLabelComponents = inNoteLabelComponentsBuilder.Commit();
                 inNoteLabel = inNoteLabel.SetExternalComponents(inNoteLabelComponents).GetWidget(out var inNoteLabelElement);
 
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outCell, __slot_IV21Z66KlMDMbsRYntI3J8, out var inControllerLabelPosition);
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(inCell, __slot_O4c0plK0Ez8PEe9LwCAign, out var inControllerLabelPosition);
                 var inControllerLabel = labelState.__p_IvWpwvH0xpoOlZdJF5Mx18.SetPositionSize(inControllerLabelPosition, __slot_LVQ2xNS8e1SMMP7aYEn3wy, __v_S1sNP5N8zOAN3Oo89N9Hzs).SetTextAttributes("CC", false);
                 var inControllerLabelRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(labelState.__pin_group_Style_Rule_In_MfTGiWxi4K9QQSQyUAeIIt, 2);
                 inControllerLabelRulesBuilder.Add(txtStylerule_In);
@@ -591,7 +589,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
             foregroundSettersBuilder.Add(foregroundStrokeProperty);
             var foregroundSetters = foregroundSettersBuilder.Commit();
             var foregroundStyleRule = __p_EtJ3CLGqCS4N9isBzkhlv7.Update(__v_R4NVVt1zl1GM3gF2p81WUf, foregroundSetters, out var foregroundOffRule);
-            _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outOrigin, __slot_EjM3VcZr1IFM30a51Evuy6, out var titleRowOrigin);
+            var titleRowOrigin = outOrigin - new Vector2(0f, quartersize_In.Y);
             _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(titleRowOrigin, __slot_JEgD4YyvnSsQIJmvhuMj6R, out var modePosition);
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(savedMode, 1, out var modeOn);
             var modeToggle = __p_VLSqkLJTKKVLY976GvwSWZ.SetPositionSize(modePosition, quartersize_In, __v_TKsFJVNK64vPUegYG4WnXQ).SetDisplayText(modeText).SetValue(modeOn, false, false);

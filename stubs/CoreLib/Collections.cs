@@ -195,7 +195,7 @@ namespace _VL_Collections_.Collections.Spread
 namespace _VL_Collections_.Collections.Sequence
 {
     using Convert = global::System.Convert;
-    using Invariant = global::System.Globalization.CultureInfo;
+    using CultureInfo = global::System.Globalization.CultureInfo;
 
     // TSequence is the sequence type, T its numeric item type, TAdaptive the caller's adaptive implementation (unused). Empty input gives 0.
     public static class _Operations_
@@ -207,12 +207,12 @@ namespace _VL_Collections_.Collections.Sequence
             if (input != null)
                 foreach (var item in input)
                 {
-                    var v = Convert.ToDouble(item, Invariant.InvariantCulture);
+                    var v = Convert.ToDouble(item, CultureInfo.InvariantCulture);
                     if (!has || v > max)
                         max = v;
                     has = true;
                 }
-            output = (T)Convert.ChangeType(max, typeof(T), Invariant.InvariantCulture);
+            output = (T)Convert.ChangeType(max, typeof(T), CultureInfo.InvariantCulture);
         }
 
         public static void Average<TSequence, T, TAdaptive>(TSequence input, out T output) where TSequence : IEnumerable<T>
@@ -222,10 +222,10 @@ namespace _VL_Collections_.Collections.Sequence
             if (input != null)
                 foreach (var item in input)
                 {
-                    sum += Convert.ToDouble(item, Invariant.InvariantCulture);
+                    sum += Convert.ToDouble(item, CultureInfo.InvariantCulture);
                     n++;
                 }
-            output = (T)Convert.ChangeType(n == 0 ? 0.0 : sum / n, typeof(T), Invariant.InvariantCulture);
+            output = (T)Convert.ChangeType(n == 0 ? 0.0 : sum / n, typeof(T), CultureInfo.InvariantCulture);
         }
     }
 }

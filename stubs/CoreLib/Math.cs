@@ -182,19 +182,19 @@ namespace _CoreLibBasics_.Color.RGBA
 namespace _CoreLibBasics_.Math.Ranges.Generic
 {
     using Convert = global::System.Convert;
-    using Invariant = global::System.Globalization.CultureInfo;
+    using CultureInfo = global::System.Globalization.CultureInfo;
 
     public static class _Operations_
     {
         // Linear map of input from [inputMin, inputMax] to [outputMin, outputMax], without clamping (numeric T).
         public static void Map<T, TAdaptive>(T input, T inputMin, T inputMax, T outputMin, T outputMax, out T output)
         {
-            double x = D(input), a = D(inputMin), b = D(inputMax), c = D(outputMin), d = D(outputMax);
+            double x = ToDouble(input), a = ToDouble(inputMin), b = ToDouble(inputMax), c = ToDouble(outputMin), d = ToDouble(outputMax);
             var range = b - a;
             var r = range == 0 ? c : c + (x - a) / range * (d - c);
-            output = (T)Convert.ChangeType(r, typeof(T), Invariant.InvariantCulture);
+            output = (T)Convert.ChangeType(r, typeof(T), CultureInfo.InvariantCulture);
         }
 
-        static double D<T>(T value) => Convert.ToDouble(value, Invariant.InvariantCulture);
+        static double ToDouble<T>(T value) => Convert.ToDouble(value, CultureInfo.InvariantCulture);
     }
 }

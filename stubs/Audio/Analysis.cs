@@ -101,7 +101,7 @@ namespace _VL_Audio_.Audio.Analysis
                 re[i] = history[i] * windowTable[i];
             Transform(re, im);
 
-            double s = Math.Max(0, Math.Min(0.999, (double)smoothing));
+            double s = Math.Max(0, Math.Min(0.999, smoothing));
             if (double.IsNaN(s)) s = 0;
             var next = new float[n / 2];
             for (int k = 0; k < next.Length; k++)
@@ -177,7 +177,7 @@ namespace _VL_Audio_.Audio.Analysis
                 foreach (var v in block)
                 {
                     sum += (double)v * v;
-                    max = Math.Max(max, Math.Abs((double)v));
+                    max = Math.Max(max, Math.Abs(v));
                 }
                 rms = block.Length > 0 ? (float)Math.Sqrt(sum / block.Length) : 0f;
                 peak = (float)max;

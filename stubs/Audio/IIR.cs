@@ -62,7 +62,7 @@ namespace _VL_Audio_.Audio.Filter
         void SetCoefficients(float normalizedCutoff)
         {
             coefCutoff = normalizedCutoff;
-            double fc = Math.Max(1e-4, Math.Min(0.9999, (double)normalizedCutoff));
+            double fc = Math.Max(1e-4, Math.Min(0.9999, normalizedCutoff));
             double k = Math.Tan(Math.PI * fc / 2);
             double q = 1 / Math.Sqrt(2);
             double norm = 1 / (1 + k / q + k * k);

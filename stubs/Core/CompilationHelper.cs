@@ -14,7 +14,7 @@ namespace VL.AppServices
 {
     public static class CompilationHelper
     {
-        static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
+        static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
 
         // Parses a serialized default value: comma lists, enum names/numbers, (string)-constructible types, structs, Spread<T>, and the
         // <Value xmlns="property"><Item>..</Item></Value> / <DefaultValue .../> XML forms (detected by a leading '<').
@@ -52,7 +52,7 @@ namespace VL.AppServices
             if (type.IsEnum)
                 return Enum.Parse(type, trimmed, true);
             if (type.IsPrimitive || type == typeof(decimal))
-                return Convert.ChangeType(trimmed, type, Inv);
+                return Convert.ChangeType(trimmed, type, Invariant);
 
             if (ComponentCount(type) > 1)
             {
@@ -83,7 +83,7 @@ namespace VL.AppServices
         }
 
         static float[] Floats(string text)
-            => text.Split(',').Select(s => float.Parse(s.Trim(), NumberStyles.Float, Inv)).ToArray();
+            => text.Split(',').Select(s => float.Parse(s.Trim(), NumberStyles.Float, Invariant)).ToArray();
 
         static int ComponentCount(Type t)
         {

@@ -50,8 +50,7 @@ namespace VL.App.WindowsForms
                     Console.Error.WriteLine(e);
                 }
             }
-            var openForms = Application.OpenForms.Count;
-            if (openForms > 0)
+            if (Application.OpenForms.Count > 0)
                 sawForm = true;
             else if (sawForm)
                 Application.ExitThread();

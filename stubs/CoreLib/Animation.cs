@@ -5,10 +5,10 @@ namespace _CoreLibBasics_.Animation
 {
     using NodeContext = global::VL.Core.NodeContext;
     using VLClock = global::VL.Lib.Animation.IClock;
-    using Stage = global::VL.Lib.Animation.ADSRStage;
-    using Transition = global::VL.Lib.Mathematics.TweenerTransition;
-    using Mode = global::VL.Lib.Mathematics.TweenerMode;
-    using SysMath = global::System.Math;
+    using ADSRStage = global::VL.Lib.Animation.ADSRStage;
+    using TweenerTransition = global::VL.Lib.Mathematics.TweenerTransition;
+    using TweenerMode = global::VL.Lib.Mathematics.TweenerMode;
+    using Math = global::System.Math;
 
     // The clock behind IClock/IFrameClock CreateDefault: seconds since it was first used, from a Stopwatch.
     internal sealed class WallClock : global::VL.Lib.Animation.IFrameClock
@@ -30,15 +30,15 @@ namespace _CoreLibBasics_.Animation
         public float Release { get; private set; }
         public float Max { get; private set; }
         public float SustainMin { get; private set; }
-        public Transition AttackCurve { get; private set; }
-        public Mode AttackMode { get; private set; }
-        public Transition DecayCurve { get; private set; }
-        public Mode DecayMode { get; private set; }
-        public Transition ReleaseCurve { get; private set; }
-        public Mode ReleaseMode { get; private set; }
+        public TweenerTransition AttackCurve { get; private set; }
+        public TweenerMode AttackMode { get; private set; }
+        public TweenerTransition DecayCurve { get; private set; }
+        public TweenerMode DecayMode { get; private set; }
+        public TweenerTransition ReleaseCurve { get; private set; }
+        public TweenerMode ReleaseMode { get; private set; }
 
         public static ADSRSettings_R Create(NodeContext nodeContext, float attack, float decay, float sustain, float release, float max, float sustainMin,
-            Transition attackCurve, Mode attackMode, Transition decayCurve, Mode decayMode, Transition releaseCurve, Mode releaseMode)
+            TweenerTransition attackCurve, TweenerMode attackMode, TweenerTransition decayCurve, TweenerMode decayMode, TweenerTransition releaseCurve, TweenerMode releaseMode)
             => new ADSRSettings_R
             {
                 Attack = attack, Decay = decay, Sustain = sustain, Release = release, Max = max, SustainMin = sustainMin,
@@ -52,8 +52,8 @@ namespace _CoreLibBasics_.Animation
     public sealed class ADSR_NLdSdxoGgeXLodhNRpRhvv
     {
         VLClock clock = WallClock.Instance;
-        ADSRSettings_R settings = ADSRSettings_R.Create(null, 0.1f, 0.1f, 0.5f, 0.5f, 1f, 1f, default(Transition), default(Mode), default(Transition), default(Mode), default(Transition), default(Mode));
-        Stage stage = Stage.Idle;
+        ADSRSettings_R settings = ADSRSettings_R.Create(null, 0.1f, 0.1f, 0.5f, 0.5f, 1f, 1f, default(TweenerTransition), default(TweenerMode), default(TweenerTransition), default(TweenerMode), default(TweenerTransition), default(TweenerMode));
+        ADSRStage stage = ADSRStage.Idle;
         double stageStart;
         float from;
         float value;
@@ -72,11 +72,11 @@ namespace _CoreLibBasics_.Animation
 
         public ADSR_NLdSdxoGgeXLodhNRpRhvv Set()
         {
-            Enter(Stage.Attack, clock.Time);
+            Enter(ADSRStage.Attack, clock.Time);
             return this;
         }
 
-        public ADSR_NLdSdxoGgeXLodhNRpRhvv Step(out float value, out Stage stage)
+        public ADSR_NLdSdxoGgeXLodhNRpRhvv Step(out float value, out ADSRStage stage)
         {
             var now = clock.Time;
             var s = settings;
@@ -85,26 +85,26 @@ namespace _CoreLibBasics_.Animation
             while (true)
             {
                 var elapsed = now - stageStart;
-                if (this.stage == Stage.Attack)
+                if (this.stage == ADSRStage.Attack)
                 {
                     if (elapsed < s.Attack) { this.value = Lerp(from, s.Max, Tweener.Ease(elapsed / s.Attack, s.AttackCurve, s.AttackMode)); break; }
-                    this.value = s.Max; Enter(Stage.Decay, stageStart + SysMath.Max(0f, s.Attack));
+                    this.value = s.Max; Enter(ADSRStage.Decay, stageStart + Math.Max(0f, s.Attack));
                 }
-                else if (this.stage == Stage.Decay)
+                else if (this.stage == ADSRStage.Decay)
                 {
                     if (elapsed < s.Decay) { this.value = Lerp(from, sustainLevel, Tweener.Ease(elapsed / s.Decay, s.DecayCurve, s.DecayMode)); break; }
-                    this.value = sustainLevel; Enter(Stage.Sustain, stageStart + SysMath.Max(0f, s.Decay));
+                    this.value = sustainLevel; Enter(ADSRStage.Sustain, stageStart + Math.Max(0f, s.Decay));
                 }
-                else if (this.stage == Stage.Sustain)
+                else if (this.stage == ADSRStage.Sustain)
                 {
                     this.value = sustainLevel;
                     if (elapsed < s.SustainMin) break;
-                    Enter(Stage.Release, stageStart + SysMath.Max(0f, s.SustainMin));
+                    Enter(ADSRStage.Release, stageStart + Math.Max(0f, s.SustainMin));
                 }
-                else if (this.stage == Stage.Release)
+                else if (this.stage == ADSRStage.Release)
                 {
                     if (elapsed < s.Release) { this.value = Lerp(from, 0f, Tweener.Ease(elapsed / s.Release, s.ReleaseCurve, s.ReleaseMode)); break; }
-                    this.value = 0f; Enter(Stage.Idle, now);
+                    this.value = 0f; Enter(ADSRStage.Idle, now);
                 }
                 else
                 {
@@ -117,7 +117,7 @@ namespace _CoreLibBasics_.Animation
             return this;
         }
 
-        void Enter(Stage next, double time)
+        void Enter(ADSRStage next, double time)
         {
             stage = next;
             stageStart = time;
@@ -130,32 +130,32 @@ namespace _CoreLibBasics_.Animation
     // Easing of a 0..1 progress by a tweener transition and mode.
     internal static class Tweener
     {
-        public static double Ease(double t, Transition transition, Mode mode)
+        public static double Ease(double t, TweenerTransition transition, TweenerMode mode)
         {
             t = t < 0 ? 0 : t > 1 ? 1 : t;
             switch (mode)
             {
-                case Mode.Out: return 1 - In(1 - t, transition);
-                case Mode.InOut: return t < 0.5 ? In(2 * t, transition) / 2 : 1 - In(2 - 2 * t, transition) / 2;
-                case Mode.OutIn: return t < 0.5 ? (1 - In(1 - 2 * t, transition)) / 2 : 0.5 + In(2 * t - 1, transition) / 2;
+                case TweenerMode.Out: return 1 - In(1 - t, transition);
+                case TweenerMode.InOut: return t < 0.5 ? In(2 * t, transition) / 2 : 1 - In(2 - 2 * t, transition) / 2;
+                case TweenerMode.OutIn: return t < 0.5 ? (1 - In(1 - 2 * t, transition)) / 2 : 0.5 + In(2 * t - 1, transition) / 2;
                 default: return In(t, transition);
             }
         }
 
-        static double In(double t, Transition transition)
+        static double In(double t, TweenerTransition transition)
         {
             switch (transition)
             {
-                case Transition.Sine: return 1 - SysMath.Cos(t * SysMath.PI / 2);
-                case Transition.Quad: return t * t;
-                case Transition.Cubic: return t * t * t;
-                case Transition.Quartic: return t * t * t * t;
-                case Transition.Quintic: return t * t * t * t * t;
-                case Transition.Exponential: return t <= 0 ? 0 : SysMath.Pow(2, 10 * (t - 1));
-                case Transition.Circular: return 1 - SysMath.Sqrt(1 - t * t);
-                case Transition.Elastic: return t <= 0 || t >= 1 ? t : -SysMath.Pow(2, 10 * (t - 1)) * SysMath.Sin((t - 1.075) * 2 * SysMath.PI / 0.3);
-                case Transition.Back: return t * t * (2.70158 * t - 1.70158);
-                case Transition.Bounce: return 1 - BounceOut(1 - t);
+                case TweenerTransition.Sine: return 1 - Math.Cos(t * Math.PI / 2);
+                case TweenerTransition.Quad: return t * t;
+                case TweenerTransition.Cubic: return t * t * t;
+                case TweenerTransition.Quartic: return t * t * t * t;
+                case TweenerTransition.Quintic: return t * t * t * t * t;
+                case TweenerTransition.Exponential: return t <= 0 ? 0 : Math.Pow(2, 10 * (t - 1));
+                case TweenerTransition.Circular: return 1 - Math.Sqrt(1 - t * t);
+                case TweenerTransition.Elastic: return t <= 0 || t >= 1 ? t : -Math.Pow(2, 10 * (t - 1)) * Math.Sin((t - 1.075) * 2 * Math.PI / 0.3);
+                case TweenerTransition.Back: return t * t * (2.70158 * t - 1.70158);
+                case TweenerTransition.Bounce: return 1 - BounceOut(1 - t);
                 default: return t;
             }
         }
@@ -181,7 +181,7 @@ namespace _CoreLibBasics_.Animation
         int cycles;
 
         public static LFO_F48sA9CC7kzM1Y1LIpWRrD Create(NodeContext nodeContext, global::VL.Lib.Animation.IFrameClock clock)
-            => new LFO_F48sA9CC7kzM1Y1LIpWRrD { clock = clock ?? (VLClock)WallClock.Instance };
+            => new LFO_F48sA9CC7kzM1Y1LIpWRrD { clock = clock ?? WallClock.Instance };
 
         public static LFO_F48sA9CC7kzM1Y1LIpWRrD CreateDefault() => new LFO_F48sA9CC7kzM1Y1LIpWRrD();
 
@@ -196,7 +196,7 @@ namespace _CoreLibBasics_.Animation
                 phase += elapsed / period;
                 if (phase >= 1)
                 {
-                    var whole = SysMath.Floor(phase);
+                    var whole = Math.Floor(phase);
                     cycles += (int)whole;
                     phase -= whole;
                     onNewCycle = true;

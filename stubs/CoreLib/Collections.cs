@@ -4,8 +4,8 @@ using System.Collections.Generic;
 namespace _VL_Collections_.Collections.Spread
 {
     using NodeContext = global::VL.Core.NodeContext;
-    using Alignment = global::VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment;
-    using V2 = global::Stride.Core.Mathematics.Vector2;
+    using LinearSpreadAlignment = global::VL.Lib.Collections.Spread.SpreadGenerators.LinearSpreadAlignment;
+    using Vector2 = global::Stride.Core.Mathematics.Vector2;
     using Int2 = global::Stride.Core.Mathematics.Int2;
 
     // Every op treats a null spread as empty.
@@ -134,7 +134,7 @@ namespace _VL_Collections_.Collections.Spread
 
         public static LinearSpread_UXyN8H5ad7xPndIfMqu94V CreateDefault() => new LinearSpread_UXyN8H5ad7xPndIfMqu94V();
 
-        public LinearSpread_UXyN8H5ad7xPndIfMqu94V Update(float center, float width, Alignment alignment, float phase, int count, out global::VL.Lib.Collections.Spread<float> output)
+        public LinearSpread_UXyN8H5ad7xPndIfMqu94V Update(float center, float width, LinearSpreadAlignment alignment, float phase, int count, out global::VL.Lib.Collections.Spread<float> output)
         {
             output = global::VL.Lib.Collections.Spread<float>.From(Values(center, width, alignment, phase, count));
             return this;
@@ -142,7 +142,7 @@ namespace _VL_Collections_.Collections.Spread
 
         // Centered: cell centers; LeftJustified: cell starts; RightJustified: cell ends; Block: from one edge to the other.
         // phase shifts by that fraction of width, wrapping inside the range (not for Block).
-        internal static float[] Values(float center, float width, Alignment alignment, float phase, int count)
+        internal static float[] Values(float center, float width, LinearSpreadAlignment alignment, float phase, int count)
         {
             var n = global::System.Math.Max(0, count);
             var values = new float[n];
@@ -151,17 +151,17 @@ namespace _VL_Collections_.Collections.Spread
                 double t;
                 switch (alignment)
                 {
-                    case Alignment.LeftJustified: t = (double)i / n; break;
-                    case Alignment.RightJustified: t = (double)(i + 1) / n; break;
-                    case Alignment.Block: t = n > 1 ? (double)i / (n - 1) : 0.5; break;
+                    case LinearSpreadAlignment.LeftJustified: t = (double)i / n; break;
+                    case LinearSpreadAlignment.RightJustified: t = (double)(i + 1) / n; break;
+                    case LinearSpreadAlignment.Block: t = n > 1 ? (double)i / (n - 1) : 0.5; break;
                     default: t = (i + 0.5) / n; break;
                 }
-                if (alignment != Alignment.Block && phase != 0f)
+                if (alignment != LinearSpreadAlignment.Block && phase != 0f)
                 {
-                    var lo = alignment == Alignment.RightJustified ? 1.0 / n : 0.0;
+                    var lo = alignment == LinearSpreadAlignment.RightJustified ? 1.0 / n : 0.0;
                     t = lo + Frac(t - lo + phase);
                 }
-                else if (alignment == Alignment.Block)
+                else if (alignment == LinearSpreadAlignment.Block)
                     t += phase;
                 values[i] = (float)(center - width * 0.5 + t * width);
             }
@@ -178,15 +178,15 @@ namespace _VL_Collections_.Collections.Spread
 
         public static GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 CreateDefault() => new GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1();
 
-        public GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 Update(V2 center, V2 size, Alignment alignment, V2 phase, Int2 resolution, out global::VL.Lib.Collections.Spread<V2> output)
+        public GridSpread__2D_Fhj5xydYiRTNdXppJ1Dvg1 Update(Vector2 center, Vector2 size, LinearSpreadAlignment alignment, Vector2 phase, Int2 resolution, out global::VL.Lib.Collections.Spread<Vector2> output)
         {
             var xs = LinearSpread_UXyN8H5ad7xPndIfMqu94V.Values(center.X, size.X, alignment, phase.X, resolution.X);
             var ys = LinearSpread_UXyN8H5ad7xPndIfMqu94V.Values(center.Y, size.Y, alignment, phase.Y, resolution.Y);
-            var items = new List<V2>(xs.Length * ys.Length);
+            var items = new List<Vector2>(xs.Length * ys.Length);
             foreach (var y in ys)
                 foreach (var x in xs)
-                    items.Add(new V2(x, y));
-            output = global::VL.Lib.Collections.Spread<V2>.From(items);
+                    items.Add(new Vector2(x, y));
+            output = global::VL.Lib.Collections.Spread<Vector2>.From(items);
             return this;
         }
     }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace _VL_CoreLib_Experimental_.Primitive
 {
-    using Behavior = global::VL.Core.SingleInstanceBehaviorOnStop;
+    using SingleInstanceBehaviorOnStop = global::VL.Core.SingleInstanceBehaviorOnStop;
 
     public static class _Operations_
     {
@@ -11,7 +11,7 @@ namespace _VL_CoreLib_Experimental_.Primitive
 
         // The value made by create on the first call of this call site (its lambda's method), made anew whenever update is true.
         // With Dispose, a replaced value is disposed.
-        public static void SingleInstance<T>(bool update, global::System.Func<T> create, Behavior onStop, out T result)
+        public static void SingleInstance<T>(bool update, global::System.Func<T> create, SingleInstanceBehaviorOnStop onStop, out T result)
         {
             var key = create.Method;
             lock (instances)
@@ -21,7 +21,7 @@ namespace _VL_CoreLib_Experimental_.Primitive
                     result = (T)existing;
                     return;
                 }
-                if (instances.TryGetValue(key, out var old) && onStop == Behavior.Dispose)
+                if (instances.TryGetValue(key, out var old) && onStop == SingleInstanceBehaviorOnStop.Dispose)
                     (old as global::System.IDisposable)?.Dispose();
                 result = create();
                 instances[key] = result;

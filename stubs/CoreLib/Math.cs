@@ -1,90 +1,90 @@
 // Stands in for the VL CoreLib math operations in _CoreLibBasics_._2D/_3D/Color/Math (small replacement, real work: vectors, rectangles with anchors, 2D transforms, HSV colors, range mapping).
 namespace _CoreLibBasics_._2D.Vector2
 {
-    using V2 = global::Stride.Core.Mathematics.Vector2;
+    using Vector2 = global::Stride.Core.Mathematics.Vector2;
 
     public static class _Operations_
     {
-        public static V2 CreateDefault() => default(V2);
+        public static Vector2 CreateDefault() => default(Vector2);
 
-        public static void Vector_Join(float x, float y, out V2 output) => output = new V2(x, y);
+        public static void Vector_Join(float x, float y, out Vector2 output) => output = new Vector2(x, y);
 
-        public static void Vector_Split(V2 input, out float x, out float y)
+        public static void Vector_Split(Vector2 input, out float x, out float y)
         {
             x = input.X;
             y = input.Y;
         }
 
         // Component-wise.
-        public static void OperatorDivide(V2 input, V2 input2, out V2 output) => output = new V2(input.X / input2.X, input.Y / input2.Y);
+        public static void OperatorDivide(Vector2 input, Vector2 input2, out Vector2 output) => output = new Vector2(input.X / input2.X, input.Y / input2.Y);
 
-        public static void OperatorMinus(V2 input, V2 input2, out V2 output) => output = new V2(input.X - input2.X, input.Y - input2.Y);
+        public static void OperatorMinus(Vector2 input, Vector2 input2, out Vector2 output) => output = new Vector2(input.X - input2.X, input.Y - input2.Y);
 
-        public static void OperatorPlus(V2 input, V2 input2, out V2 output) => output = new V2(input.X + input2.X, input.Y + input2.Y);
+        public static void OperatorPlus(Vector2 input, Vector2 input2, out Vector2 output) => output = new Vector2(input.X + input2.X, input.Y + input2.Y);
 
-        public static void OperatorMultiply(V2 input, V2 input2, out V2 output) => output = new V2(input.X * input2.X, input.Y * input2.Y);
+        public static void OperatorMultiply(Vector2 input, Vector2 input2, out Vector2 output) => output = new Vector2(input.X * input2.X, input.Y * input2.Y);
     }
 }
 
 namespace _CoreLibBasics_._2D.Rectangle
 {
-    using V2 = global::Stride.Core.Mathematics.Vector2;
-    using RectF = global::Stride.Core.Mathematics.RectangleF;
-    using Anchor = global::VL.Lib.Mathematics.RectangleAnchor;
+    using Vector2 = global::Stride.Core.Mathematics.Vector2;
+    using RectangleF = global::Stride.Core.Mathematics.RectangleF;
+    using RectangleAnchor = global::VL.Lib.Mathematics.RectangleAnchor;
 
     public static class _Operations_
     {
-        public static RectF CreateDefault() => default(RectF);
+        public static RectangleF CreateDefault() => default(RectangleF);
 
         // position is the point of the rectangle named by the anchor (e.g. its center for Center).
-        public static void Rectangle_Join(V2 position, V2 size, Anchor anchor, out RectF output)
+        public static void Rectangle_Join(Vector2 position, Vector2 size, RectangleAnchor anchor, out RectangleF output)
         {
             var f = AnchorFactors(anchor);
-            output = new RectF(position.X - size.X * f.X, position.Y - size.Y * f.Y, size.X, size.Y);
+            output = new RectangleF(position.X - size.X * f.X, position.Y - size.Y * f.Y, size.X, size.Y);
         }
 
-        public static void Split(RectF input, Anchor anchor, out V2 position, out V2 size)
+        public static void Split(RectangleF input, RectangleAnchor anchor, out Vector2 position, out Vector2 size)
         {
             var f = AnchorFactors(anchor);
-            position = new V2(input.X + input.Width * f.X, input.Y + input.Height * f.Y);
-            size = new V2(input.Width, input.Height);
+            position = new Vector2(input.X + input.Width * f.X, input.Y + input.Height * f.Y);
+            size = new Vector2(input.Width, input.Height);
         }
 
         // Where the anchor sits inside the rectangle: 0 = left/top, 0.5 = center, 1 = right/bottom (y grows downwards).
-        static V2 AnchorFactors(Anchor anchor)
+        static Vector2 AnchorFactors(RectangleAnchor anchor)
         {
             var name = anchor.ToString();
             var x = name.Contains("Left") ? 0f : name.Contains("Right") ? 1f : 0.5f;
             var y = name.StartsWith("Top") ? 0f : name.StartsWith("Bottom") ? 1f : 0.5f;
-            return new V2(x, y);
+            return new Vector2(x, y);
         }
     }
 }
 
 namespace _CoreLibBasics_._2D.RectangleAnchor
 {
-    using Anchor = global::VL.Lib.Mathematics.RectangleAnchor;
+    using RectangleAnchor = global::VL.Lib.Mathematics.RectangleAnchor;
 
     public static class _Operations_
     {
-        public static Anchor CreateDefault() => Anchor.TopLeft;
+        public static RectangleAnchor CreateDefault() => RectangleAnchor.TopLeft;
     }
 }
 
 namespace _CoreLibBasics_._2D.Transform
 {
-    using V2 = global::Stride.Core.Mathematics.Vector2;
-    using M = global::Stride.Core.Mathematics.Matrix;
+    using Vector2 = global::Stride.Core.Mathematics.Vector2;
+    using Matrix = global::Stride.Core.Mathematics.Matrix;
 
     public static class _Operations_
     {
         // Applies scale, then rotation (in cycles, 1 = full turn), then translation after the input transform (row vectors: input * S * R * T).
-        public static void TransformSRT(M input, V2 scale, float rotation, V2 translation, out M output)
+        public static void TransformSRT(Matrix input, Vector2 scale, float rotation, Vector2 translation, out Matrix output)
         {
             var angle = rotation * 2.0 * global::System.Math.PI;
             var c = (float)global::System.Math.Cos(angle);
             var s = (float)global::System.Math.Sin(angle);
-            var srt = M.Identity;
+            var srt = Matrix.Identity;
             srt.M11 = scale.X * c;
             srt.M12 = scale.X * s;
             srt.M21 = -scale.Y * s;
@@ -94,9 +94,9 @@ namespace _CoreLibBasics_._2D.Transform
             output = Multiply(input, srt);
         }
 
-        static M Multiply(M a, M b)
+        static Matrix Multiply(Matrix a, Matrix b)
         {
-            var r = new M();
+            var r = new Matrix();
             r.M11 = a.M11 * b.M11 + a.M12 * b.M21 + a.M13 * b.M31 + a.M14 * b.M41;
             r.M12 = a.M11 * b.M12 + a.M12 * b.M22 + a.M13 * b.M32 + a.M14 * b.M42;
             r.M13 = a.M11 * b.M13 + a.M12 * b.M23 + a.M13 * b.M33 + a.M14 * b.M43;
@@ -120,47 +120,47 @@ namespace _CoreLibBasics_._2D.Transform
 
 namespace _CoreLibBasics_._3D.Matrix
 {
-    using M = global::Stride.Core.Mathematics.Matrix;
+    using Matrix = global::Stride.Core.Mathematics.Matrix;
 
     public static class _Operations_
     {
-        public static M CreateDefault() => M.Identity;
+        public static Matrix CreateDefault() => Matrix.Identity;
     }
 }
 
 namespace _CoreLibBasics_.Color.RGBA
 {
-    using C4 = global::Stride.Core.Mathematics.Color4;
-    using SysMath = global::System.Math;
+    using Color4 = global::Stride.Core.Mathematics.Color4;
+    using Math = global::System.Math;
 
     public static class _Operations_
     {
-        public static C4 CreateDefault() => new C4(1f, 1f, 1f, 1f);
+        public static Color4 CreateDefault() => new Color4(1f, 1f, 1f, 1f);
 
         // Hue, saturation, value and alpha all in 0..1 (hue wraps).
-        public static void FromHSV(float hue, float saturation, float value, float alpha, out C4 output)
+        public static void FromHSV(float hue, float saturation, float value, float alpha, out Color4 output)
         {
-            var h = (hue - (float)SysMath.Floor(hue)) * 6f;
+            var h = (hue - (float)Math.Floor(hue)) * 6f;
             var sector = (int)h % 6;
-            var f = h - (float)SysMath.Floor(h);
+            var f = h - (float)Math.Floor(h);
             var p = value * (1f - saturation);
             var q = value * (1f - saturation * f);
             var t = value * (1f - saturation * (1f - f));
             switch (sector)
             {
-                case 0: output = new C4(value, t, p, alpha); break;
-                case 1: output = new C4(q, value, p, alpha); break;
-                case 2: output = new C4(p, value, t, alpha); break;
-                case 3: output = new C4(p, q, value, alpha); break;
-                case 4: output = new C4(t, p, value, alpha); break;
-                default: output = new C4(value, p, q, alpha); break;
+                case 0: output = new Color4(value, t, p, alpha); break;
+                case 1: output = new Color4(q, value, p, alpha); break;
+                case 2: output = new Color4(p, value, t, alpha); break;
+                case 3: output = new Color4(p, q, value, alpha); break;
+                case 4: output = new Color4(t, p, value, alpha); break;
+                default: output = new Color4(value, p, q, alpha); break;
             }
         }
 
-        public static void ToHSV(C4 input, out float hue, out float saturation, out float value, out float alpha)
+        public static void ToHSV(Color4 input, out float hue, out float saturation, out float value, out float alpha)
         {
-            var max = SysMath.Max(input.R, SysMath.Max(input.G, input.B));
-            var min = SysMath.Min(input.R, SysMath.Min(input.G, input.B));
+            var max = Math.Max(input.R, Math.Max(input.G, input.B));
+            var min = Math.Min(input.R, Math.Min(input.G, input.B));
             var delta = max - min;
             value = max;
             saturation = max > 0f ? delta / max : 0f;

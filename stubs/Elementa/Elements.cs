@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using SkiaSharp;
 using Stride.Core.Mathematics;
 using VL.Lib.Collections;
-using Prop = global::Elementa.StyleProperties;
+using StyleProperties = global::Elementa.StyleProperties;
 
 namespace _VL_Elementa_Core_.Elementa.Core.Impl
 {
@@ -150,11 +150,11 @@ namespace _VL_Elementa_Core_.Elementa.Core.Impl
         internal override void Draw(SKCanvas canvas, ResolvedStyle style)
         {
             Painter.Background(canvas, Bounds, Radius, style, true);
-            var padding = style.Padding(Prop.Foreground_Padding);
+            var padding = style.Padding(StyleProperties.Foreground_Padding);
             for (int i = 0; i < Cells; i++)
             {
                 var cell = Cell(i);
-                if (i == Value && style.Bool(Prop.Foreground_Enabled, true))
+                if (i == Value && style.Bool(StyleProperties.Foreground_Enabled, true))
                     Painter.Foreground(canvas, Painter.Inset(cell, padding), style, Pressed);
                 if (Labels != null && i < Labels.Count)
                     Painter.Text(canvas, cell, Labels[i], style, SKTextAlign.Center);

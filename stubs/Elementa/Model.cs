@@ -4,14 +4,14 @@ using SkiaSharp;
 using Stride.Core.Mathematics;
 using VL.Lib.Collections;
 using _VL_Elementa_Component_Style_.Elementa.Component;
-using Prop = global::Elementa.StyleProperties;
+using StyleProperties = global::Elementa.StyleProperties;
 
 namespace _VL_Elementa_Core_.Elementa.Core.Impl
 {
     /// <summary>The property values that apply to one element this frame.</summary>
     internal sealed class ResolvedStyle
     {
-        readonly Dictionary<Prop, object> values = new Dictionary<Prop, object>();
+        readonly Dictionary<StyleProperties, object> values = new Dictionary<StyleProperties, object>();
 
         internal static ResolvedStyle Resolve(IElementum element, IEnumerable<StyleRule_Spectral_R> sheetRules)
         {
@@ -27,19 +27,19 @@ namespace _VL_Elementa_Core_.Elementa.Core.Impl
             return style;
         }
 
-        internal void Set(Prop property, object value) => values[property] = value;
+        internal void Set(StyleProperties property, object value) => values[property] = value;
 
-        internal bool Has(Prop property) => values.ContainsKey(property);
+        internal bool Has(StyleProperties property) => values.ContainsKey(property);
 
-        internal object Get(Prop property) => values.TryGetValue(property, out var v) ? v : null;
+        internal object Get(StyleProperties property) => values.TryGetValue(property, out var v) ? v : null;
 
-        internal bool Bool(Prop property, bool fallback) => Get(property) is bool b ? b : fallback;
+        internal bool Bool(StyleProperties property, bool fallback) => Get(property) is bool b ? b : fallback;
 
-        internal float Float(Prop property, float fallback) => Get(property) is float f ? f : fallback;
+        internal float Float(StyleProperties property, float fallback) => Get(property) is float f ? f : fallback;
 
-        internal SKColor Color(Prop property, SKColor fallback) => Get(property) is Color4 c ? Painter.ToSK(c) : fallback;
+        internal SKColor Color(StyleProperties property, SKColor fallback) => Get(property) is Color4 c ? Painter.ToSK(c) : fallback;
 
-        internal IReadOnlyList<float> Padding(Prop property)
+        internal IReadOnlyList<float> Padding(StyleProperties property)
         {
             var v = Get(property);
             if (v is IReadOnlyList<float> list)
@@ -58,8 +58,8 @@ namespace _VL_Elementa_Core_.Elementa.Core.Impl
 
         internal static SKColor ToSK(Color4 c)
         {
-            byte B(float x) => (byte)(x <= 0 ? 0 : x >= 1 ? 255 : (int)(x * 255f + 0.5f));
-            return new SKColor(B(c.R), B(c.G), B(c.B), B(c.A));
+            byte ToByte(float x) => (byte)(x <= 0 ? 0 : x >= 1 ? 255 : (int)(x * 255f + 0.5f));
+            return new SKColor(ToByte(c.R), ToByte(c.G), ToByte(c.B), ToByte(c.A));
         }
 
         /// <summary>Padding: one value for all sides, two for x/y, four for left/top/right/bottom.</summary>
@@ -67,11 +67,11 @@ namespace _VL_Elementa_Core_.Elementa.Core.Impl
         {
             if (pad == null || pad.Count == 0)
                 return r;
-            float l, t, rr, b;
-            if (pad.Count >= 4) { l = pad[0]; t = pad[1]; rr = pad[2]; b = pad[3]; }
-            else if (pad.Count >= 2) { l = rr = pad[0]; t = b = pad[1]; }
-            else { l = t = rr = b = pad[0]; }
-            var res = new SKRect(r.Left + l, r.Top + t, r.Right - rr, r.Bottom - b);
+            float left, top, right, bottom;
+            if (pad.Count >= 4) { left = pad[0]; top = pad[1]; right = pad[2]; bottom = pad[3]; }
+            else if (pad.Count >= 2) { left = right = pad[0]; top = bottom = pad[1]; }
+            else { left = top = right = bottom = pad[0]; }
+            var res = new SKRect(r.Left + left, r.Top + top, r.Right - right, r.Bottom - bottom);
             if (res.Width < 0) res.Left = res.Right = r.MidX;
             if (res.Height < 0) res.Top = res.Bottom = r.MidY;
             return res;
@@ -103,23 +103,23 @@ namespace _VL_Elementa_Core_.Elementa.Core.Impl
 
         internal static void Background(SKCanvas canvas, SKRect bounds, float radius, ResolvedStyle style, bool enabledByDefault)
         {
-            if (!style.Bool(Prop.Background_Enabled, enabledByDefault))
+            if (!style.Bool(StyleProperties.Background_Enabled, enabledByDefault))
                 return;
-            var r = Inset(bounds, style.Padding(Prop.Background_Padding));
-            Fill(canvas, r, style.Color(Prop.Background_Color, DefaultBackground), radius);
-            if (style.Bool(Prop.Background_Stroke_Enabled, false))
-                Stroke(canvas, r, style.Color(Prop.Background_Stroke_Color, DefaultForeground), radius);
+            var r = Inset(bounds, style.Padding(StyleProperties.Background_Padding));
+            Fill(canvas, r, style.Color(StyleProperties.Background_Color, DefaultBackground), radius);
+            if (style.Bool(StyleProperties.Background_Stroke_Enabled, false))
+                Stroke(canvas, r, style.Color(StyleProperties.Background_Stroke_Color, DefaultForeground), radius);
         }
 
         /// <summary>Fills a value area in the foreground colour (highlight colour while the mouse button is held on it).</summary>
         internal static void Foreground(SKCanvas canvas, SKRect r, ResolvedStyle style, bool pressed, float radius = 0)
         {
-            var color = pressed && style.Has(Prop.Foreground_Highlight_Color)
-                ? style.Color(Prop.Foreground_Highlight_Color, DefaultHighlight)
-                : style.Color(Prop.Foreground_Color, DefaultForeground);
+            var color = pressed && style.Has(StyleProperties.Foreground_Highlight_Color)
+                ? style.Color(StyleProperties.Foreground_Highlight_Color, DefaultHighlight)
+                : style.Color(StyleProperties.Foreground_Color, DefaultForeground);
             Fill(canvas, r, color, radius);
-            if (style.Bool(Prop.Foreground_Stroke_Enabled, false))
-                Stroke(canvas, r, style.Color(Prop.Foreground_Stroke_Color, DefaultForeground), radius);
+            if (style.Bool(StyleProperties.Foreground_Stroke_Enabled, false))
+                Stroke(canvas, r, style.Color(StyleProperties.Foreground_Stroke_Color, DefaultForeground), radius);
         }
 
         internal static void Triangle(SKCanvas canvas, float cx, float cy, float size, bool up, ResolvedStyle style)
@@ -137,26 +137,26 @@ namespace _VL_Elementa_Core_.Elementa.Core.Impl
         }
 
         internal static SKColor TextColor(ResolvedStyle style)
-            => style.Has(Prop.Text_Color) ? style.Color(Prop.Text_Color, DefaultForeground) : style.Color(Prop.Foreground_Color, DefaultForeground);
+            => style.Has(StyleProperties.Text_Color) ? style.Color(StyleProperties.Text_Color, DefaultForeground) : style.Color(StyleProperties.Foreground_Color, DefaultForeground);
 
         internal static void Text(SKCanvas canvas, SKRect bounds, string text, ResolvedStyle style, SKTextAlign defaultAlign)
         {
-            if (string.IsNullOrEmpty(text) || !style.Bool(Prop.Text_Enabled, true))
+            if (string.IsNullOrEmpty(text) || !style.Bool(StyleProperties.Text_Enabled, true))
                 return;
-            float size = style.Float(Prop.Text_Size, 0.1f);
+            float size = style.Float(StyleProperties.Text_Size, 0.1f);
             if (size <= 0)
                 return;
-            var r = Inset(bounds, style.Padding(Prop.Text_Padding));
-            var align = style.Get(Prop.Text_HorizontalAlignment) is SKTextAlign a ? a : defaultAlign;
+            var r = Inset(bounds, style.Padding(StyleProperties.Text_Padding));
+            var align = style.Get(StyleProperties.Text_HorizontalAlignment) is SKTextAlign a ? a : defaultAlign;
             using (var paint = new SKPaint { IsAntialias = true, Color = TextColor(style), TextSize = size, TextAlign = align })
             {
-                paint.Typeface = Typeface(style.Get(Prop.Text_Font), style.Get(Prop.Text_Style));
+                paint.Typeface = Typeface(style.Get(StyleProperties.Text_Font), style.Get(StyleProperties.Text_Style));
                 var metrics = paint.FontMetrics;
                 var lines = text.Replace("\r", "").Split('\n');
-                float lineHeight = size * style.Float(Prop.Text_LineSpacing, 1.2f);
+                float lineHeight = size * style.Float(StyleProperties.Text_LineSpacing, 1.2f);
                 float blockHeight = (lines.Length - 1) * lineHeight;
                 float x = align == SKTextAlign.Left ? r.Left : align == SKTextAlign.Right ? r.Right : r.MidX;
-                var vertical = style.Get(Prop.Text_VerticalAlignment)?.ToString() ?? "Center";
+                var vertical = style.Get(StyleProperties.Text_VerticalAlignment)?.ToString() ?? "Center";
                 float y;
                 if (vertical == "Top") y = r.Top - metrics.Ascent;
                 else if (vertical == "Bottom") y = r.Bottom - metrics.Descent - blockHeight;

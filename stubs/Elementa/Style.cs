@@ -9,7 +9,7 @@ using _VL_Elementa_Core_.Elementa.Core.Impl;
 using _VL_Elementa_Core_.Elementa.Component;
 using _VL_Elementa_Component_Style_.Elementa.Component.Property;
 using _VL_Elementa_Query_.Elementa.Query.Validation;
-using Prop = global::Elementa.StyleProperties;
+using StyleProperties = global::Elementa.StyleProperties;
 
 namespace _VL_Elementa_Query_.Elementa.Query.Validation
 {
@@ -79,24 +79,24 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Property
 
     internal interface IStyleValue
     {
-        Prop Property { get; }
+        StyleProperties Property { get; }
         object Value { get; }
     }
 
     /// <summary>One property value of a rule.</summary>
     public class SetStylePropertyValue_Enum_R<T> : IPropertyEditor_I, IStyleValue
     {
-        Prop property;
+        StyleProperties property;
         object value;
 
-        Prop IStyleValue.Property => property;
+        StyleProperties IStyleValue.Property => property;
         object IStyleValue.Value => value;
 
         public static SetStylePropertyValue_Enum_R<T> Create<TAdaptive>(NodeContext context) => new SetStylePropertyValue_Enum_R<T>();
 
         public static SetStylePropertyValue_Enum_R<T> CreateDefault<TAdaptive>() => new SetStylePropertyValue_Enum_R<T>();
 
-        public SetStylePropertyValue_Enum_R<T> Update(Prop property, T value)
+        public SetStylePropertyValue_Enum_R<T> Update(StyleProperties property, T value)
         {
             this.property = property;
             this.value = value;
@@ -110,9 +110,9 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component
     /// <summary>A rule: selector + property values (a fixed snapshot).</summary>
     public class StyleRule_Spectral_R
     {
-        static readonly KeyValuePair<Prop, object>[] none = new KeyValuePair<Prop, object>[0];
+        static readonly KeyValuePair<StyleProperties, object>[] none = new KeyValuePair<StyleProperties, object>[0];
         internal Func<IElementum_I, Validation_R> Selector;
-        internal KeyValuePair<Prop, object>[] Values = none;
+        internal KeyValuePair<StyleProperties, object>[] Values = none;
 
         public static StyleRule_Spectral_R CreateDefault() => new StyleRule_Spectral_R();
 
@@ -125,7 +125,7 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component
         }
 
         /// <summary>Returns <paramref name="last"/> when selector and values are unchanged, else a new rule.</summary>
-        internal static StyleRule_Spectral_R Make(ref StyleRule_Spectral_R last, Func<IElementum_I, Validation_R> selector, List<KeyValuePair<Prop, object>> values)
+        internal static StyleRule_Spectral_R Make(ref StyleRule_Spectral_R last, Func<IElementum_I, Validation_R> selector, List<KeyValuePair<StyleProperties, object>> values)
         {
             if (last != null && last.Selector == selector && last.Values.Length == values.Count)
             {
@@ -149,11 +149,11 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component
 
         public StyleRule_ABklNaEqNnrP3nDokg6gkL Update(Func<IElementum_I, Validation_R> selector, Spread<IPropertyEditor_I> propertySetters, out StyleRule_Spectral_R rule)
         {
-            var values = new List<KeyValuePair<Prop, object>>();
+            var values = new List<KeyValuePair<StyleProperties, object>>();
             if (propertySetters != null)
                 foreach (var setter in propertySetters)
                     if (setter is IStyleValue v && v.Value != null)
-                        values.Add(new KeyValuePair<Prop, object>(v.Property, v.Value));
+                        values.Add(new KeyValuePair<StyleProperties, object>(v.Property, v.Value));
             rule = StyleRule_Spectral_R.Make(ref last, selector, values);
             return this;
         }
@@ -244,12 +244,12 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
         public BackgroundPropertySetters_HiBozzsfVsqQZQ58kZEJqb Update(Func<IElementum_I, Validation_R> selector, bool enabled, _VL_Skia_.Graphics.Skia.SkiaPaint_R paint, Color4 color,
             Spread<float> padding, bool strokeEnabled, _VL_Skia_.Graphics.Skia.SkiaPaint_R strokePaint, Color4 strokeColor, out StyleRule_Spectral_R rule)
         {
-            var values = new List<KeyValuePair<Prop, object>>();
-            Setters.Add(values, Prop.Background_Enabled, enabled);
-            Setters.Add(values, Prop.Background_Color, color);
-            Setters.Add(values, Prop.Background_Padding, padding);
-            Setters.Add(values, Prop.Background_Stroke_Enabled, strokeEnabled);
-            Setters.Add(values, Prop.Background_Stroke_Color, strokeColor);
+            var values = new List<KeyValuePair<StyleProperties, object>>();
+            Setters.Add(values, StyleProperties.Background_Enabled, enabled);
+            Setters.Add(values, StyleProperties.Background_Color, color);
+            Setters.Add(values, StyleProperties.Background_Padding, padding);
+            Setters.Add(values, StyleProperties.Background_Stroke_Enabled, strokeEnabled);
+            Setters.Add(values, StyleProperties.Background_Stroke_Color, strokeColor);
             rule = StyleRule_Spectral_R.Make(ref last, selector, values);
             return this;
         }
@@ -266,13 +266,13 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
         public ForegroundPropertySetters_LUIYupP6eBVPf34NK3c3TT Update(Func<IElementum_I, Validation_R> selector, bool enabled, _VL_Skia_.Graphics.Skia.SkiaPaint_R paint, Color4 color, Color4 highlightColor,
             Spread<float> padding, bool strokeEnabled, _VL_Skia_.Graphics.Skia.SkiaPaint_R strokePaint, Color4 strokeColor, out StyleRule_Spectral_R rule)
         {
-            var values = new List<KeyValuePair<Prop, object>>();
-            Setters.Add(values, Prop.Foreground_Enabled, enabled);
-            Setters.Add(values, Prop.Foreground_Color, color);
-            Setters.Add(values, Prop.Foreground_Highlight_Color, highlightColor);
-            Setters.Add(values, Prop.Foreground_Padding, padding);
-            Setters.Add(values, Prop.Foreground_Stroke_Enabled, strokeEnabled);
-            Setters.Add(values, Prop.Foreground_Stroke_Color, strokeColor);
+            var values = new List<KeyValuePair<StyleProperties, object>>();
+            Setters.Add(values, StyleProperties.Foreground_Enabled, enabled);
+            Setters.Add(values, StyleProperties.Foreground_Color, color);
+            Setters.Add(values, StyleProperties.Foreground_Highlight_Color, highlightColor);
+            Setters.Add(values, StyleProperties.Foreground_Padding, padding);
+            Setters.Add(values, StyleProperties.Foreground_Stroke_Enabled, strokeEnabled);
+            Setters.Add(values, StyleProperties.Foreground_Stroke_Color, strokeColor);
             rule = StyleRule_Spectral_R.Make(ref last, selector, values);
             return this;
         }
@@ -289,16 +289,16 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
         public TextPropertySetters_QN4ByalO80dL8iTxrNdlQF Update(Func<IElementum_I, Validation_R> selector, bool enabled, VL.Lib.Text.FontList font, SkiaSharp.SKTypefaceStyle typefaceStyle, float size,
             Color4 color, float lineSpacing, SkiaSharp.SKTextAlign horizontalAlignment, VL.Skia.VerticalTextAlignment verticalAlignment, Spread<float> padding, out StyleRule_Spectral_R rule)
         {
-            var values = new List<KeyValuePair<Prop, object>>();
-            Setters.Add(values, Prop.Text_Enabled, enabled);
-            Setters.Add(values, Prop.Text_Font, font);
-            Setters.Add(values, Prop.Text_Style, typefaceStyle);
-            Setters.Add(values, Prop.Text_Size, size);
-            Setters.Add(values, Prop.Text_Color, color);
-            Setters.Add(values, Prop.Text_LineSpacing, lineSpacing);
-            Setters.Add(values, Prop.Text_HorizontalAlignment, horizontalAlignment);
-            Setters.Add(values, Prop.Text_VerticalAlignment, verticalAlignment);
-            Setters.Add(values, Prop.Text_Padding, padding);
+            var values = new List<KeyValuePair<StyleProperties, object>>();
+            Setters.Add(values, StyleProperties.Text_Enabled, enabled);
+            Setters.Add(values, StyleProperties.Text_Font, font);
+            Setters.Add(values, StyleProperties.Text_Style, typefaceStyle);
+            Setters.Add(values, StyleProperties.Text_Size, size);
+            Setters.Add(values, StyleProperties.Text_Color, color);
+            Setters.Add(values, StyleProperties.Text_LineSpacing, lineSpacing);
+            Setters.Add(values, StyleProperties.Text_HorizontalAlignment, horizontalAlignment);
+            Setters.Add(values, StyleProperties.Text_VerticalAlignment, verticalAlignment);
+            Setters.Add(values, StyleProperties.Text_Padding, padding);
             rule = StyleRule_Spectral_R.Make(ref last, selector, values);
             return this;
         }
@@ -306,10 +306,10 @@ namespace _VL_Elementa_Component_Style_.Elementa.Component.Utils
 
     internal static class Setters
     {
-        internal static void Add(List<KeyValuePair<Prop, object>> values, Prop property, object value)
+        internal static void Add(List<KeyValuePair<StyleProperties, object>> values, StyleProperties property, object value)
         {
             if (value != null)
-                values.Add(new KeyValuePair<Prop, object>(property, value));
+                values.Add(new KeyValuePair<StyleProperties, object>(property, value));
         }
     }
 }

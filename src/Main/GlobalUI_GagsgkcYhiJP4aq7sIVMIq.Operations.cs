@@ -160,7 +160,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                         lightState.__p_NRTZ4nBvFYmPTUcqOLlLD3 = _VL_Elementa_Widget_Toggle_.Elementa.Widget.Toggle_JneaUEkydbXN7navQ8p2Xr.Create(context.CreateSubContext("MTtjOpuO3MuOlklrsXPIR1", "NRTZ4nBvFYmPTUcqOLlLD3"));
                     }
                     Stride.Core.Mathematics.Vector2 lightPosition = new Stride.Core.Mathematics.Vector2(cuesStart + cueWidth * (cueIndex + 0.5f), cellSize.Y / 2f);
-                    _CoreLibBasics_.Primitive.Object._Operations_.ToString((object)cueIndex, out string cueLabel);
+                    _CoreLibBasics_.Primitive.Object._Operations_.ToString(cueIndex, out string cueLabel);
                     _CoreLibBasics_.Primitive.Float32._Operations_.OperatorGreater(bang, 0f, out bool lit);
                     var lightComponentsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<_VL_Elementa_Core_.Elementa.Component.IComponent_I>(lightState.__pin_group_Component_In_NRTZ4nBvFYmPTUcqOLlLD3, 1);
                     lightComponentsBuilder.Add(sliderStyleSheet);
@@ -257,15 +257,13 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
             _CoreLibBasics_._2D.Rectangle._Operations_.Rectangle_Join(globalUIPose, __v_MNNmCfR1mCvMxCKGWSfcpb, __v_JyjrBTq0B9WPHfLkAdQMno, out Stride.Core.Mathematics.RectangleF windowBounds);
             _VL_Skia_.Graphics.Skia.SkiaRenderer._Operations_.SetBounds(rendererForm, windowBounds, true, false, out VL.Skia.SkiaRenderer boundedRenderer);
             var setWindowState = __p_Ff9pTrs9lYuL3AJonILDmR;
-            setWindowState = setWindowState.Update((System.Windows.Forms.Form)boundedRenderer, __slot_IFPcD3JHjrhPGZpXUlb22s, __v_PsZDSdRdeulQMuWF9mpckl, false, __v_ITo8Q5fiKu2L4df6ZBgBHq, true, out System.Windows.Forms.Form form);
+            setWindowState = setWindowState.Update(boundedRenderer, __slot_IFPcD3JHjrhPGZpXUlb22s, __v_PsZDSdRdeulQMuWF9mpckl, false, __v_ITo8Q5fiKu2L4df6ZBgBHq, true, out System.Windows.Forms.Form form);
 
-            VL.Skia.ILayer mouseLayer = mouseState;
-            VL.Skia.ILayer clientBoundsLayer = clientBounds;
             var layersBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<VL.Skia.ILayer>(__pin_group_Input_In_LB6y7ZoErKqNM9o3rR49kG, 4);
             layersBuilder.Add(backgroundLayer);
-            layersBuilder.Add(mouseLayer);
+            layersBuilder.Add(mouseState);
             layersBuilder.Add(elementaLayer);
-            layersBuilder.Add(clientBoundsLayer);
+            layersBuilder.Add(clientBounds);
             VL.Lib.Collections.Spread<VL.Skia.ILayer> layers = layersBuilder.Commit();
             var skiaGroup = __p_LB6y7ZoErKqNM9o3rR49kG;
             skiaGroup = skiaGroup.Update(layers, false, true, out VL.Skia.ILayer layer);

@@ -289,11 +289,9 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
             var delay = __p_OQpaR0hF88hOfK7YraLF0v.Update(opened, true, 5f, false, false, out var delayedOpen, out _);
 
             int outCellIndex = 240;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(Positions_In, __v_NzoNQqGkIPDO1acVL5ux66, outCellIndex, out var outCell);
-            var outOrigin = outCell;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(Positions_In, __v_NzoNQqGkIPDO1acVL5ux66, outCellIndex, out var outOrigin);
             int inCellIndex = 272;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(Positions_In, __v_F1Tpf2bLsb4QWt9NBFw9Cd, inCellIndex, out var inCell);
-            var inOrigin = inCell;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<Vector2>(Positions_In, __v_F1Tpf2bLsb4QWt9NBFw9Cd, inCellIndex, out var inOrigin);
 
             var savedValuesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(__cp_IibM0DIEBNgNm29NFnm0U9, 16);
             Spread<int> savedValues;
@@ -331,7 +329,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                 {
                     cache.DisposeOutputs();
                 }
-                var labelState = VL.AppServices.CompilationHelper.Restore<__D6Dib8E4sDdNdp3xsg2wY1>((object)cache.State, context);
+                var labelState = VL.AppServices.CompilationHelper.Restore<__D6Dib8E4sDdNdp3xsg2wY1>(cache.State, context);
                 if (labelState == null)
                 {
                     labelState = new __D6Dib8E4sDdNdp3xsg2wY1();
@@ -358,7 +356,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                     labelState.__p_MfTGiWxi4K9QQSQyUAeIIt = LocalStyle_CatfYxNQOaOLU7bpCSwmdp.Create(context.CreateSubContext("MTtjOpuO3MuOlklrsXPIR1", "MfTGiWxi4K9QQSQyUAeIIt"));
                 }
 
-                var titlePosition = outCell - new Vector2(0f, quartersize_In.Y);
+                var titlePosition = outOrigin - new Vector2(0f, quartersize_In.Y);
                 var titleSize = __slot_TttZz4VejImLpYR4FSgKFL;
                 var title = labelState.__p_F7htbKaf0LtQQpI9YqA7Mp.SetPositionSize(titlePosition, titleSize, __v_OArUWmM3DOJNmuCWbzDxqm).SetTextAttributes("MIDI", false);
                 var titleRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(labelState.__pin_group_Style_Rule_In_Dc44z0qrXOAMmn9Pg1Q7Dz, 1);
@@ -376,7 +374,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                 var titleComponents = titleComponentsBuilder.Commit();
                 title = title.SetExternalComponents(titleComponents).GetWidget(out var titleElement);
 
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outCell, __slot_FFVLqg7mh6wL4j6GctuAJT, out var outLabelPosition);
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outOrigin, __slot_FFVLqg7mh6wL4j6GctuAJT, out var outLabelPosition);
                 var outLabel = labelState.__p_C1RKv8W6VpyMAL4h12U1X5.SetPositionSize(outLabelPosition, __slot_TttZz4VejImLpYR4FSgKFL, __v_IjVvHGPJzWFQMV4OD47hhJ).SetTextAttributes("MIDI OUT", false);
                 var outLabelRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(labelState.__pin_group_Style_Rule_In_QiAAgz2tUSINzxh6Y1F27T, 1);
                 outLabelRulesBuilder.Add(txtStylerule_In);
@@ -387,7 +385,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                 var outLabelComponents = outLabelComponentsBuilder.Commit();
                 outLabel = outLabel.SetExternalComponents(outLabelComponents).GetWidget(out var outLabelElement);
 
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outCell, __slot_US9DXFt1R6wNLVWj6z3yKA, out var outChannelLabelPosition);
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outOrigin, __slot_US9DXFt1R6wNLVWj6z3yKA, out var outChannelLabelPosition);
                 var outChannelLabel = labelState.__p_QMTFiHnwJhSNdKpTMXxvMe.SetPositionSize(outChannelLabelPosition, __slot_D1TyTIvQBpmMV6c7oXvwyV, __v_QW2b1bBr4FdMTTu8pj8Ydr).SetTextAttributes("CHANNEL", false);
                 var outChannelLabelRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(labelState.__pin_group_Style_Rule_In_NbydHoeH8SPOr827qX8QrY, 2);
                 outChannelLabelRulesBuilder.Add(txtStylerule_In);
@@ -399,7 +397,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                 var outChannelLabelComponents = outChannelLabelComponentsBuilder.Commit();
                 outChannelLabel = outChannelLabel.SetExternalComponents(outChannelLabelComponents).GetWidget(out var outChannelLabelElement);
 
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outCell, __slot_QajD5KD5WALPQKmTro5SrD, out var outNoteLabelPosition);
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outOrigin, __slot_QajD5KD5WALPQKmTro5SrD, out var outNoteLabelPosition);
                 var outNoteLabel = labelState.__p_KzzIil21Z7AOFzsZhSNCge.SetPositionSize(outNoteLabelPosition, __slot_GLMrtwdsOkvNNa2ZV7iZwm, __v_TU29Sj3gDNKQZ6HigfVwwb).SetTextAttributes("NOTE", false);
                 var outNoteLabelRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(labelState.__pin_group_Style_Rule_In_OS7xK8gasYdLzHhOfK2yx2, 2);
                 outNoteLabelRulesBuilder.Add(txtStylerule_In);
@@ -411,7 +409,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                 var outNoteLabelComponents = outNoteLabelComponentsBuilder.Commit();
                 outNoteLabel = outNoteLabel.SetExternalComponents(outNoteLabelComponents).GetWidget(out var outNoteLabelElement);
 
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outCell, __slot_O4c0plK0Ez8PEe9LwCAign, out var outControllerLabelPosition);
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outOrigin, __slot_O4c0plK0Ez8PEe9LwCAign, out var outControllerLabelPosition);
                 var outControllerLabel = labelState.__p_Cz2PwKZUgbHLFJyzyYHeZq.SetPositionSize(outControllerLabelPosition, __slot_VByvsld0KhXNtuKvzwA9R0, __v_IZ0Q2u2PygfNZCYcZWerFC).SetTextAttributes("CC", false);
                 var outControllerLabelRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(labelState.__pin_group_Style_Rule_In_RPMJATvwNnQO8kxLVnGnHh, 2);
                 outControllerLabelRulesBuilder.Add(txtStylerule_In);
@@ -423,7 +421,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                 var outControllerLabelComponents = outControllerLabelComponentsBuilder.Commit();
                 outControllerLabel = outControllerLabel.SetExternalComponents(outControllerLabelComponents).GetWidget(out var outControllerLabelElement);
 
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outCell, __slot_JHSToyo66zSNaQEtxvWE14, out var inLabelPosition);
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(outOrigin, __slot_JHSToyo66zSNaQEtxvWE14, out var inLabelPosition);
                 var inLabel = labelState.__p_P4kbUhGT1FZMdCTvEFzyiJ.SetPositionSize(inLabelPosition, __slot_G5XUDds6WowOuBRFQpoiVD, __v_SmhPFjC2d5uPM80egTxPGY).SetTextAttributes("MIDI IN", false);
                 var inLabelRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(labelState.__pin_group_Style_Rule_In_A8WFiARctihLctlRHev0mj, 1);
                 inLabelRulesBuilder.Add(txtStylerule_In);
@@ -434,7 +432,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                 var inLabelComponents = inLabelComponentsBuilder.Commit();
                 inLabel = inLabel.SetExternalComponents(inLabelComponents).GetWidget(out var inLabelElement);
 
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(inCell, __slot_US9DXFt1R6wNLVWj6z3yKA, out var inChannelLabelPosition);
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(inOrigin, __slot_US9DXFt1R6wNLVWj6z3yKA, out var inChannelLabelPosition);
                 var inChannelLabel = labelState.__p_VmpLvIqGPq2LsDvAYUB7DV.SetPositionSize(inChannelLabelPosition, __slot_UGwultxedprPKb0qZGPfyI, __v_LOR9oqDYhZHMBf3gZDWGwC).SetTextAttributes("CHANNEL", false);
                 var inChannelLabelRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(labelState.__pin_group_Style_Rule_In_QjDpdQ56fmWN3BPs4JstFG, 2);
                 inChannelLabelRulesBuilder.Add(txtStylerule_In);
@@ -446,7 +444,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                 var inChannelLabelComponents = inChannelLabelComponentsBuilder.Commit();
                 inChannelLabel = inChannelLabel.SetExternalComponents(inChannelLabelComponents).GetWidget(out var inChannelLabelElement);
 
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(inCell, __slot_QajD5KD5WALPQKmTro5SrD, out var inNoteLabelPosition);
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(inOrigin, __slot_QajD5KD5WALPQKmTro5SrD, out var inNoteLabelPosition);
                 var inNoteLabel = labelState.__p_LqK143ESB5qM5Qp8apu687.SetPositionSize(inNoteLabelPosition, __slot_ODHsnSpoAvYMygAkR0LADJ, __v_PYGB8bkn2mPNDrVmaF7TE0).SetTextAttributes("NOTE", false);
                 var inNoteLabelRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(labelState.__pin_group_Style_Rule_In_Db8qQUbJUU6NiA136GU6gh, 2);
                 inNoteLabelRulesBuilder.Add(txtStylerule_In);
@@ -458,7 +456,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                 var inNoteLabelComponents = inNoteLabelComponentsBuilder.Commit();
                 inNoteLabel = inNoteLabel.SetExternalComponents(inNoteLabelComponents).GetWidget(out var inNoteLabelElement);
 
-                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(inCell, __slot_O4c0plK0Ez8PEe9LwCAign, out var inControllerLabelPosition);
+                _CoreLibBasics_._2D.Vector2._Operations_.OperatorPlus(inOrigin, __slot_O4c0plK0Ez8PEe9LwCAign, out var inControllerLabelPosition);
                 var inControllerLabel = labelState.__p_IvWpwvH0xpoOlZdJF5Mx18.SetPositionSize(inControllerLabelPosition, __slot_LVQ2xNS8e1SMMP7aYEn3wy, __v_S1sNP5N8zOAN3Oo89N9Hzs).SetTextAttributes("CC", false);
                 var inControllerLabelRulesBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<StyleRule_Spectral_R>(labelState.__pin_group_Style_Rule_In_MfTGiWxi4K9QQSQyUAeIIt, 2);
                 inControllerLabelRulesBuilder.Add(txtStylerule_In);
@@ -573,7 +571,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                 labelState.__pin_group_Input_In_MzkcTQBrtZJMQtQs9GVQpZ = labelInputs;
                 labelState.__p_OblUrPXOj5IMfKXbTUP89z = labelGroup;
                 cacheOutputs = ValueTuple.Create<IElementum_I>(labelGroupElement);
-                cache = cache.Update(cacheInputs, context.IsImmutable, disposeCachedOutputs, (object)labelState, cacheOutputs);
+                cache = cache.Update(cacheInputs, context.IsImmutable, disposeCachedOutputs, labelState, cacheOutputs);
             }
             else
             {

@@ -168,7 +168,6 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
         [Smell(SymbolSmell.Internal)]
         public OSCManager_JQlHZHff8nMNXwp7mdRQTz Update(string OSCaddress_In, bool Enabled_In, Spread<float> Bangs_In, Spread<float> Impulses_In, Spread<float> TransitionTime_In)
         {
-            var OSCManager_JQlHZHff8nMNXwp7mdRQTz = this;
             var OSCClient = __p_ByNL7o5fd5vOkcsVcVKNz3;
             var OSCClient2 = __p_DFr5rrzIDq5P7ITjBS7e3U;
             var I = __p_MW1edRiiAprM9Vk7JO4cg2;
@@ -193,12 +192,12 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
             return __WITH__(OSCaddress_In, Enabled_In, OSCaddress_In, Bangs_In, Impulses_In, TransitionTime_In, OSCaddress_In, OSCClient, OSCClient2, I, V);
         }
 
-        static _VL_IO_OSC_.IO.OSC.OSCClient_C Send(_VL_IO_OSC_.IO.OSC.OSCClient_C OSCClient, string Address, int Index, Spread<float> Values, bool Send)
+        static _VL_IO_OSC_.IO.OSC.OSCClient_C Send(_VL_IO_OSC_.IO.OSC.OSCClient_C OSCClient, string Address, int Index, Spread<float> Values, bool Enabled)
         {
             _VL_Collections_.Collections.Spread._Operations_.GetSlice<System.Single>(Values, 0f, Index, out var Value);
             _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(_VL_IO_OSC_.IO.OSC.SerializationContext_C.CreateDefault(), Index, out var Context);
             _VL_IO_OSC_.IO.OSC._Operations_.ArgsToData(Context, Value, out Context);
-            return OSCClient.Send(Address, Context, Send);
+            return OSCClient.Send(Address, Context, Enabled);
         }
 
         public void Dispose()

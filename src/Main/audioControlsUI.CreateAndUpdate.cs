@@ -337,12 +337,12 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
             global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<Spread<float>>(savedAudioParams, __slot_VFo3zaCd9dYQKBS0EMAz33, 2, out var adsrParameters);
             global::_VL_Collections_.Collections.Spread._Operations_.SplitLast<float>(sequencerParameters, 0f, out var savedSteps, out var savedLengthValue);
             global::_CoreLibBasics_.Primitive.Float32._Operations_.Frac(savedLengthValue, out var savedLength, out var savedLengthFraction);
-            float savedProcessMode = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>((global::System.Collections.Generic.IReadOnlyList<float>)filterParameters, 0);
-            float savedFreq = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>((global::System.Collections.Generic.IReadOnlyList<float>)filterParameters, 1);
-            float savedFreqSize = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>((global::System.Collections.Generic.IReadOnlyList<float>)filterParameters, 2);
-            float savedGain = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>((global::System.Collections.Generic.IReadOnlyList<float>)filterParameters, 3);
-            float savedThreshold = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>((global::System.Collections.Generic.IReadOnlyList<float>)filterParameters, 4);
-            float savedTransitionTime = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>((global::System.Collections.Generic.IReadOnlyList<float>)filterParameters, 5);
+            float savedProcessMode = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>(filterParameters, 0);
+            float savedFreq = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>(filterParameters, 1);
+            float savedFreqSize = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>(filterParameters, 2);
+            float savedGain = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>(filterParameters, 3);
+            float savedThreshold = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>(filterParameters, 4);
+            float savedTransitionTime = VL.Core.CompilerServices.CollectionExtensions.ValueOrDefault<float>(filterParameters, 5);
             global::_CoreLibBasics_.Primitive.Float32._Operations_.Frac(savedProcessMode, out var savedMode, out var savedModeFraction);
 
             int stepCount = 8;
@@ -413,7 +413,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                     step1Cache = step1Cache.Update(global::System.ValueTuple.Create(savedStep1, iteration.__p_LcmkBjG00T8OrzxoL8yVcS), nodeContext.IsImmutable, false, step1State, global::System.ValueTuple.Create(step1Element, step1));
 
                     var position2 = rowPosition2 + stepOffset + stepCenter;
-                    global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(savedSteps, 0f, i + 8, out var savedStep2Value);
+                    global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(savedSteps, 0f, i + stepCount, out var savedStep2Value);
                     var savedStep2 = global::System.Convert.ToBoolean(savedStep2Value);
                     var style2 = iteration.__p_SnuDUAK3XfGM5bVrikxWhD.SetStyleRules(styleRules).GetComponent(out var style2Component);
                     var step2Cache = iteration.__cache_JeNpYXr8qdvL8cWfdXDA4M ?? new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, bool>>(global::System.ValueTuple.Create(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), false));
@@ -428,7 +428,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                     step2Cache = step2Cache.Update(global::System.ValueTuple.Create(savedStep2, iteration.__p_NTPcq4OSFmwMg4rT3865eJ), nodeContext.IsImmutable, false, step2State, global::System.ValueTuple.Create(step2Element, step2));
 
                     var position3 = rowPosition3 + stepOffset + stepCenter;
-                    global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(savedSteps, 0f, i + 16, out var savedStep3Value);
+                    global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(savedSteps, 0f, i + 2 * stepCount, out var savedStep3Value);
                     var savedStep3 = global::System.Convert.ToBoolean(savedStep3Value);
                     var style3 = iteration.__p_SfJbo5VmNTBO4fLHmKnIJ5.SetStyleRules(styleRules).GetComponent(out var style3Component);
                     var step3Cache = iteration.__cache_VLj51PH7feJNkqDzzXL808 ?? new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, bool>>(global::System.ValueTuple.Create(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), false));
@@ -443,7 +443,7 @@ namespace _AuRe4MRSMPlayerM1_5_50_.Main
                     step3Cache = step3Cache.Update(global::System.ValueTuple.Create(savedStep3, iteration.__p_OAZqTnkFa5XLsT6wU0Z0FN), nodeContext.IsImmutable, false, step3State, global::System.ValueTuple.Create(step3Element, step3));
 
                     var position4 = rowPosition4 + stepOffset + stepCenter;
-                    global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(savedSteps, 0f, i + 24, out var savedStep4Value);
+                    global::_VL_Collections_.Collections.Spread._Operations_.GetSlice<float>(savedSteps, 0f, i + 3 * stepCount, out var savedStep4Value);
                     var savedStep4 = global::System.Convert.ToBoolean(savedStep4Value);
                     var style4 = iteration.__p_VGYiWSl0QMrOcfI8dszmZe.SetStyleRules(styleRules).GetComponent(out var style4Component);
                     var step4Cache = iteration.__cache_TGECJDUv3gJOLDHLonHgop ?? new global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<bool, global::_VL_Elementa_Component_Hoverable_.Elementa.Component.Hoverable_C>, global::System.ValueTuple<global::_VL_Elementa_Core_.Elementa.Core.IElementum_I, bool>>(global::System.ValueTuple.Create(global::_VL_Elementa_Core_.Elementa.Core.IElementum._Operations_.CreateDefault(), false));

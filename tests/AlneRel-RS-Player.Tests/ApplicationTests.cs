@@ -32,8 +32,7 @@ namespace AlneRel.Tests
                     Spread<float>.From(new[] { 0f, 0f }),
                 }), Spread<TweenerTransition>.From(new[] { TweenerTransition.Linear, TweenerTransition.Linear, TweenerTransition.Linear }));
             var show = Tuple.Create(Spread<int>.From(new[] { 120, 0, 0, 0 }), "localhost", Spread<Cue>.From(new[] { cue }));
-            var folderPath = new VL.Lib.IO.Path(folder);
-            ParameterSaverLoader_PXlDgVVa0IoQXdtyU5rWdx.Create(NodeContext.CurrentRoot).Update(false, folderPath, "show", true, show, out _, out _, out _);
+            ParameterSaverLoader_PXlDgVVa0IoQXdtyU5rWdx.Create(NodeContext.CurrentRoot).Update(false, new VL.Lib.IO.Path(folder), "show", true, show, out _, out _, out _);
             return new VL.Lib.IO.Path(System.IO.Path.Combine(folder, "show.xml"));
         }
 

@@ -13,7 +13,7 @@ namespace AlneRel.Tests
 {
     public class ParameterSaverLoaderTests
     {
-        static Cue MakeCue(int id, float value) => Tuple.Create(id,
+        static Cue MakeCue(int mode, float value) => Tuple.Create(mode,
             Spread<Spread<float>>.From(new[] { Spread<float>.From(new[] { value, 0.25f }), Spread<float>.From(new[] { 1.5f }) }),
             Spread<TweenerTransition>.From(new[] { TweenerTransition.Linear, TweenerTransition.Sine, TweenerTransition.Bounce }));
 
@@ -40,7 +40,7 @@ namespace AlneRel.Tests
             loader = loader.Update(false, folder, "show", true, saved, out _, out _, out _);
             loader = loader.Update(false, folder, "show", false, null, out _, out _, out _);
             var reader = ParameterSaverLoader_PXlDgVVa0IoQXdtyU5rWdx.Create(NodeContext.CurrentRoot);
-            reader = reader.Update(true, folder, "show", false, null, out var path, out var loaded, out var asRead);
+            reader = reader.Update(true, folder, "show", false, null, out _, out var loaded, out var asRead);
 
             Assert.True(File.Exists(Path.Combine(folder.ToString(), "show.xml")));
             Assert.True(asRead);

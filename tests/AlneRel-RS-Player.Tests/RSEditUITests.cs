@@ -19,12 +19,12 @@ namespace AlneRel.Tests
         bool ResetLfo;
         Cue ParametersOut;
 
-        internal static Cue MakeCue(int cue) => Tuple.Create(0, Spread<Spread<float>>.From(new[]
+        internal static Cue MakeCue(int index) => Tuple.Create(0, Spread<Spread<float>>.From(new[]
             {
-                Spread<float>.From(new[] { 0f, 100f + cue, 10f, 1f, 0.5f, 0.2f }),
-                Spread<float>.From(Enumerable.Range(0, 32).Select(i => (float)((i + cue) % 2)).Concat(new[] { 3f })),
+                Spread<float>.From(new[] { 0f, 100f + index, 10f, 1f, 0.5f, 0.2f }),
+                Spread<float>.From(Enumerable.Range(0, 32).Select(i => (float)((i + index) % 2)).Concat(new[] { 3f })),
                 Spread<float>.From(new[] { 0.1f, 0.2f, 0.5f, 0.3f, 0.4f }),
-                Spread<float>.From(new[] { 1f, 0f, cue, 60f, 7f, 0f, cue, 61f, 8f, 0f }),
+                Spread<float>.From(new[] { 1f, 0f, index, 60f, 7f, 0f, index, 61f, 8f, 0f }),
                 Spread<float>.From(new[] { 0f, 0f }),
             }), Spread<TweenerTransition>.From(new[] { TweenerTransition.Linear, TweenerTransition.Sine, TweenerTransition.Linear }));
 

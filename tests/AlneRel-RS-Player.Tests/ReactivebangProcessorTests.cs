@@ -37,7 +37,7 @@ namespace AlneRel.Tests
             public bool LfoClock;
         }
 
-        // The Application's call (App:620), with its defaults for the MIDI spreads.
+        // The Application's call, with its defaults for the MIDI spreads.
         static Frame Update(ref Processor processor, Cue[] cues, Spread<float> fft, float bpm = 120, bool resetLfo = false, bool[] midiBangs = null, float[] multiMeters = null)
         {
             var frame = new Frame();
